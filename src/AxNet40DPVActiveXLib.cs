@@ -172,57 +172,57 @@ namespace AxDPVActiveXLib {
 		/// </summary>
 		internal void RaiseOnzoomChanged(object sender, _DDPVActiveXEvents_zoomChangedEvent e)
 		{
-			if (a != null) {
-				a(sender, e);
+			if (zoomChanged != null) {
+				zoomChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnpageChanged(object sender, _DDPVActiveXEvents_pageChangedEvent e)
 		{
-			if (b != null) {
-				b(sender, e);
+			if (pageChanged != null) {
+				pageChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnpageCountChanged(object sender, _DDPVActiveXEvents_pageCountChangedEvent e)
 		{
-			if (d != null) {
-				d(sender, e);
+			if (pageCountChanged != null) {
+				pageCountChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnvScrollbarChanged(object sender, _DDPVActiveXEvents_vScrollbarChangedEvent e)
 		{
-			if (f != null) {
-				f(sender, e);
+			if (vScrollbarChanged != null) {
+				vScrollbarChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnhScrollbarChanged(object sender, _DDPVActiveXEvents_hScrollbarChangedEvent e)
 		{
-			if (g != null) {
-				g(sender, e);
+			if (hScrollbarChanged != null) {
+				hScrollbarChanged(sender, e);
 			}
 		}
 
 		internal void RaiseOnFocusGained(object sender, _DDPVActiveXEvents_FocusGainedEvent e)
 		{
-			if (h != null) {
-				h(sender, e);
+			if (FocusGained != null) {
+				FocusGained(sender, e);
 			}
 		}
 
 		internal void RaiseOnFocusLost(object sender, _DDPVActiveXEvents_FocusLostEvent e)
 		{
-			if (i != null) {
-				i(sender, e);
+			if (FocusLost != null) {
+				FocusLost(sender, e);
 			}
 		}
 
 		internal void RaiseOnpageMouseDown(object sender, _DDPVActiveXEvents_pageMouseDownEvent e)
 		{
-			if (j != null) {
-				j(sender, e);
+			if (pageMouseDown != null) {
+				pageMouseDown(sender, e);
 			}
 		}
 	}
