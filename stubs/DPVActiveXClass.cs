@@ -38,7 +38,7 @@ namespace DPVActiveXLib
             MethodInfo method = (MethodInfo)call.MethodBase;
             string name = call.MethodName;
             Calls.Add(name + "(" + string.Join(", ", call.Args.Select(arg => Convert.ToString(arg, CultureInfo.InvariantCulture))) + ")");
-            object answer = null;
+            object answer;
             if (name.StartsWith("set_"))
             {
                 Values[name.Substring(4)] = call.Args[0];
