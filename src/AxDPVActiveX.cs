@@ -1,874 +1,692 @@
 namespace AxDPVActiveXLib
 {
+    using System;
+    using System.Drawing;
+    using System.Runtime.InteropServices;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    
     /// <summary>
-    /// This class is used to host the original ActiveX control in .Net.
+    ///Represents the DPVActiveXLib.DDPVActiveX OLE object.
     /// </summary>
+    [System.ComponentModel.DesignTimeVisibleAttribute(true)]
+    [System.ComponentModel.DefaultEventAttribute("zoomChanged")]
+    [System.Windows.Forms.AxHost.ClsidAttribute("{3ac8e67e-7080-47a0-83dd-66a57ced12e9}")]
+    [System.ComponentModel.ToolboxItemAttribute(true)]
     public partial class AxDPVActiveX : System.Windows.Forms.AxHost
     {
         /// <summary>
-        /// Virtual, like every wrapper in this class, so a derived host can intercept or replace a
-        /// single call without changing the others. An override that skips the base call also skips
-        /// the null check on ocx.
+        /// This holds the viewer's dispatch interface. Every member below checks it for null before
+        /// use and throws InvalidActiveXStateException instead of failing with a null reference, so
+        /// callers must wait until the control has been created before touching any property or
+        /// method.
         /// </summary>
-        public virtual int DQPLStoreCustomDataFromString(string key, string newValue, int location, int options)
-        {
-            // The cast to object makes this a plain reference test against null, so no equality
-            // operator on the interface type can affect it. The ocx field stays null until the
-            // ActiveX instance is attached to this host, and it is null again after teardown.
-            // Every wrapper below runs this same check before it touches the component.
-            if ((object)(ocx) == null)
-            {
-                // The exception names the member and marks the call as a method invoke. A caller
-                // calling too early gets a clear, named failure instead of a
-                // NullReferenceException from inside the interop call.
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLStoreCustomDataFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The component's result is cast to int and returned unchanged. This wrapper never
-            // reads, validates or translates it, so any meaning of zero or other values comes from
-            // the component alone. Both strings go through as given, and null or empty values are
-            // not filtered here.
-            int responseObject = (int)ocx.DQPLStoreCustomDataFromString(key, newValue, location, options);
-            return responseObject;
-        }
+        private DPVActiveXLib._DDPVActiveX ocx;
+        
+        /// <summary>
+        /// This receives the viewer's events and raises them on this wrapper. It works together
+        /// with the connection point cookie below, which keeps that event sink connected.
+        /// </summary>
+        private AxDPVActiveXLib.AxDPVActiveXEventMulticaster eventMulticaster;
+        
+        /// <summary>
+        /// This is the connection point cookie for the event sink. Events reach the handlers
+        /// declared below only while this connection is in place.
+        /// </summary>
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        public virtual int DQPLTestTempPath()
+        /// <summary>
+        /// The class id passed to the base constructor must stay identical to the one in the
+        /// ClsidAttribute on the class. AxHost uses this string to create the underlying control,
+        /// and the attribute is what the designer and toolbox read.
+        /// </summary>
+        public AxDPVActiveX()
+            :
+                base("3ac8e67e-7080-47a0-83dd-66a57ced12e9")
         {
-            if ((object)(ocx) == null)
+        }
+        
+        #region Properties
+
+        /// <summary>
+        /// Hidden serialization means the forms designer never writes this property into generated
+        /// initialisation code. A path set in the designer is therefore not kept, and it must be
+        /// assigned in code once the control exists, or the getter and setter throw.
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual string LibraryPath
+        {
+            get
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLTestTempPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                if ((this.ocx == null))
+                {
+                    // The ActiveXInvokeKind tells the exception which kind of access failed, here
+                    // a property read, so its message can name both the member and the operation.
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LibraryPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LibraryPath;
             }
-            // This passes no arguments. The result depends only on the component's environment at
-            // the time of the call.
-            int responseObject = (int)ocx.DQPLTestTempPath();
-            return responseObject;
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LibraryPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.LibraryPath = value;
+            }
         }
 
         /// <summary>
-        /// This wrapper follows the same loaded-check-then-forward pattern. The password sits in a
-        /// managed string for the length of the call, and this wrapper does not clear it.
+        /// Like the other hidden properties, the licence key is not kept by the designer and must
+        /// be set at runtime. The value is passed through unchanged, with no check made here.
         /// </summary>
-        public virtual int DQPLTransformFile(string inputFileName, string password, string outputFileName, int transformType, int options)
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual string LicenseKey
         {
-            if ((object)(ocx) == null)
+            get
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLTransformFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LicenseKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.LicenseKey;
             }
-            // The file names, the password and both integer codes go through untouched. No check
-            // here requires the input and output paths to differ or that either one exists. Any
-            // such rule rests with the component.
-            int responseObject = (int)ocx.DQPLTransformFile(inputFileName, password, outputFileName, transformType, options);
-            return responseObject;
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LicenseKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.LicenseKey = value;
+            }
+        }
+        
+        /// <summary>
+        /// The value is passed straight to the viewer. No check is made here that the path exists.
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual string RendererPath
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RendererPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.RendererPath;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RendererPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.RendererPath = value;
+            }
+        }
+
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual bool NavigationPaneEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NavigationPaneEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.NavigationPaneEnabled;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NavigationPaneEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.NavigationPaneEnabled = value;
+            }
+        }
+
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual bool ToolbarEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ToolbarEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ToolbarEnabled;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ToolbarEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ToolbarEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// DispId 29 does not follow on from the 10 to 14 range used above. Each DispId must match
+        /// the viewer's own dispatch id for the member, so these numbers cannot be renumbered to
+        /// close the gap.
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
+        public virtual System.Drawing.Color BackgroundColor
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackgroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                // The viewer stores its colour as an OLE colour value, declared here as
+                // System.UInt32 through ComAliasName, so it is converted on each read and write
+                // rather than kept as a System.Drawing.Color. A named or system colour set here
+                // may come back from the getter as a plain colour rather than the same named
+                // value.
+                return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.BackgroundColor);
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackgroundColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                // The conversion is applied on every set, so the viewer never receives a managed
+                // Color directly, and no value is cached on this side.
+                this.ocx.BackgroundColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual bool SearchBarEnabled
+        {
+            get
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchBarEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SearchBarEnabled;
+            }
+            set
+            {
+                if ((this.ocx == null))
+                {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchBarEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SearchBarEnabled = value;
+            }
+        }
+        #endregion
+        #region Events
+
+        /// <summary>
+        /// These event names keep the viewer's own casing, so some start with a lower-case letter
+        /// and others do not. The DefaultEventAttribute on the class refers to zoomChanged by this
+        /// exact name, so renaming that event would break the attribute.
+        /// </summary>
+        public event AxDPVActiveXLib._DDPVActiveXEvents_zoomChangedEventHandler zoomChanged;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_pageChangedEventHandler pageChanged;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_pageCountChangedEventHandler pageCountChanged;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_vScrollbarChangedEventHandler vScrollbarChanged;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_hScrollbarChangedEventHandler hScrollbarChanged;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_FocusGainedEventHandler FocusGained;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_FocusLostEventHandler FocusLost;
+        
+        public event AxDPVActiveXLib._DDPVActiveXEvents_pageMouseDownEventHandler pageMouseDown;
+        
+        #endregion
+        #region Methods
+
+        /// <summary>
+        /// Every method in this region follows the same pattern: it throws
+        /// InvalidActiveXStateException with the method name and MethodInvoke if the viewer is not
+        /// ready, then returns the viewer's integer result unchanged. No result is checked or
+        /// turned into an exception here, so the caller is responsible for reading each return
+        /// value.
+        /// </summary>
+        public virtual int DQPLSetTextExtractionOptions(int optionID, int newValue)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextExtractionOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int RetVal = this.ocx.DQPLSetTextExtractionOptions(optionID, newValue);
+            return RetVal;
+        }
+
+        public virtual int DQPLSetTextExtractionScaling(int options, double horizontal, double vertical)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextExtractionScaling", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int RetVal = this.ocx.DQPLSetTextExtractionScaling(options, horizontal, vertical);
+            return RetVal;
+        }
+
+        public virtual int DQPLSetTextExtractionWordGap(double newWordGap)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextExtractionWordGap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int RetVal = this.ocx.DQPLSetTextExtractionWordGap(newWordGap);
+            return RetVal;
+        }
+
+        public virtual int DQPLSetTextHighlight(int highlight)
+        {
+            if ((this.ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextHighlight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int RetVal = this.ocx.DQPLSetTextHighlight(highlight);
+            return RetVal;
         }
 
         /// <summary>
-        /// A call made before the control is attached throws instead of quietly leaving the
-        /// component locked.
+        /// The colour components are passed through as doubles with no range check or conversion.
+        /// Any range rule is enforced by the viewer, not by this wrapper.
         /// </summary>
-        public virtual int DQPLUnlockKey(string licenseKey)
+        public virtual int DQPLSetTextHighlightColor(double red, double green, double blue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUnlockKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextHighlightColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The licence key goes through exactly as supplied, so trimming or case changes have
-            // to happen before the call. The integer result is returned unchanged for the caller
-            // to check.
-            int responseObject = (int)ocx.DQPLUnlockKey(licenseKey);
-            return responseObject;
-        }
-
-        public virtual int DQPLUnlocked()
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUnlocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // This takes no arguments and simply forwards the component's answer. The check above
-            // still applies, so asking for the unlock state before the control is loaded throws
-            // rather than returning a value.
-            int responseObject = (int)ocx.DQPLUnlocked();
-            return responseObject;
-        }
-
-        public virtual int DQPLUpdateAndFlattenFormField(int index)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUpdateAndFlattenFormField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The index goes through without any bounds check, so a negative or out-of-range index
-            // reaches the component as it is. The same holds for every index or ID parameter in
-            // this class.
-            int responseObject = (int)ocx.DQPLUpdateAndFlattenFormField(index);
-            return responseObject;
-        }
-
-        public virtual int DQPLUpdateAppearanceStream(int index)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUpdateAppearanceStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The same index handling applies: any check for range or existence is left to the
-            // component.
-            int responseObject = (int)ocx.DQPLUpdateAppearanceStream(index);
-            return responseObject;
-        }
-
-        public virtual int DQPLUpdateTrueTypeSubsettedFont(string subsetChars)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUpdateTrueTypeSubsettedFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The character string goes through as given. An empty or null string is not rejected
-            // here.
-            int responseObject = (int)ocx.DQPLUpdateTrueTypeSubsettedFont(subsetChars);
-            return responseObject;
-        }
-
-        public virtual int DQPLUseKerning(int kern)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUseKerning", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The integer flag goes through unchanged. This wrapper does not turn it into a
-            // boolean, so values other than zero or one reach the component.
-            int responseObject = (int)ocx.DQPLUseKerning(kern);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextHighlightColor(red, green, blue);
+            return RetVal;
         }
 
         /// <summary>
-        /// This only forwards the setting, with no extra handling. Its effect on later calls
-        /// depends entirely on the component.
+        /// The four CMYK components are forwarded in the order c, m, y, k, and that order must
+        /// match the viewer's signature.
         /// </summary>
-        public virtual int DQPLUseUnsafeContentStreams(int safetyLevel)
+        public virtual int DQPLSetTextHighlightColorCMYK(
+                    double c, 
+                    double m, 
+                    double y, 
+                    double k)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLUseUnsafeContentStreams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextHighlightColorCMYK", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The level goes through as an integer, and this wrapper does not limit it to any
-            // range.
-            int responseObject = (int)ocx.DQPLUseUnsafeContentStreams(safetyLevel);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextHighlightColorCMYK(c, m, y, k);
+            return RetVal;
         }
-
-        public virtual int DQPLSetMeasureDictGPTSCount(int measureDictID, int newCount)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasureDictGPTSCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The count goes through without checks. A zero or negative count is not rejected
-            // here.
-            int responseObject = (int)ocx.DQPLSetMeasureDictGPTSCount(measureDictID, newCount);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetMeasureDictGPTSItem(int measureDictID, int itemIndex, double newValue)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasureDictGPTSItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The ID, the item index and the double value all go through unchanged. The wrapper
-            // does not check the index against any count set earlier.
-            int responseObject = (int)ocx.DQPLSetMeasureDictGPTSItem(measureDictID, itemIndex, newValue);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetMeasureDictLPTSCount(int measureDictID, int newCount)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasureDictLPTSCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // This mirrors the GPTS count call, with the same pass-through and no range check.
-            int responseObject = (int)ocx.DQPLSetMeasureDictLPTSCount(measureDictID, newCount);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetMeasureDictLPTSItem(int measureDictID, int itemIndex, double newValue)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasureDictLPTSItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // This mirrors the GPTS item call. Nothing here ties the index to the LPTS count.
-            int responseObject = (int)ocx.DQPLSetMeasureDictLPTSItem(measureDictID, itemIndex, newValue);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetMeasureDictPDU(int measureDictID, int linearUnit, int areaUnit, int angularUnit)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasureDictPDU", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The three unit codes go through as raw integers, in the order linear, area, angular.
-            // Swapping the arguments would compile and still reach the component.
-            int responseObject = (int)ocx.DQPLSetMeasureDictPDU(measureDictID, linearUnit, areaUnit, angularUnit);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetMeasurementUnits(int measurementUnits)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetMeasurementUnits", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The units code goes through unchanged.
-            int responseObject = (int)ocx.DQPLSetMeasurementUnits(measurementUnits);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetNeedAppearances(int newValue)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetNeedAppearances", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The integer flag is forwarded without being normalised.
-            int responseObject = (int)ocx.DQPLSetNeedAppearances(newValue);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetObjectFromString(int objectNumber, string source)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetObjectFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The object number and the source text go through unchanged. Nothing here checks that
-            // the object exists or that the text parses.
-            int responseObject = (int)ocx.DQPLSetObjectFromString(objectNumber, source);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOpenActionDestination(int openPage, int zoom)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOpenActionDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The page and zoom values are forwarded as raw integers, with no range check on
-            // either one.
-            int responseObject = (int)ocx.DQPLSetOpenActionDestination(openPage, zoom);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOpenActionDestinationFull(int openPage, int zoom, int destType, double left, double top, double right, double bottom)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOpenActionDestinationFull", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The four doubles follow left, top, right, bottom order, and destType is an integer
-            // code. No check here requires left to be less than right or top to differ from
-            // bottom.
-            int responseObject = (int)ocx.DQPLSetOpenActionDestinationFull(openPage, zoom, destType, left, top, right, bottom);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOpenActionJavaScript(string javaScript)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOpenActionJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The script text is forwarded as given and is not inspected here.
-            int responseObject = (int)ocx.DQPLSetOpenActionJavaScript(javaScript);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOpenActionMenu(string menuItem)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOpenActionMenu", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The menu item string goes through unchanged.
-            int responseObject = (int)ocx.DQPLSetOpenActionMenu(menuItem);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOptionalContentConfigLocked(int optionalContentConfigID, int optionalContentGroupID, int newLocked)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOptionalContentConfigLocked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // There are two IDs followed by the new value. Because all three are int, swapping any
-            // of them would compile unnoticed.
-            int responseObject = (int)ocx.DQPLSetOptionalContentConfigLocked(optionalContentConfigID, optionalContentGroupID, newLocked);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOptionalContentConfigState(int optionalContentConfigID, int optionalContentGroupID, int newState)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOptionalContentConfigState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // This has the same three-int signature as the locked call, so argument order is the
-            // only thing that tells them apart.
-            int responseObject = (int)ocx.DQPLSetOptionalContentConfigState(optionalContentConfigID, optionalContentGroupID, newState);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOptionalContentGroupName(int optionalContentGroupID, string newGroupName)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOptionalContentGroupName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The group name is forwarded as given, and an empty or duplicate name is not rejected
-            // here.
-            int responseObject = (int)ocx.DQPLSetOptionalContentGroupName(optionalContentGroupID, newGroupName);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOptionalContentGroupPrintable(int optionalContentGroupID, int printable)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOptionalContentGroupPrintable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The flag goes through without being normalised.
-            int responseObject = (int)ocx.DQPLSetOptionalContentGroupPrintable(optionalContentGroupID, printable);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOptionalContentGroupVisible(int optionalContentGroupID, int visible)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOptionalContentGroupVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The flag goes through without being normalised.
-            int responseObject = (int)ocx.DQPLSetOptionalContentGroupVisible(optionalContentGroupID, visible);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOrigin(int origin)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOrigin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The origin code is forwarded as an integer.
-            int responseObject = (int)ocx.DQPLSetOrigin(origin);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineColor(int outlineID, double red, double green, double blue)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The three colour parts are doubles, passed in red, green, blue order. This wrapper
-            // applies no range or scaling.
-            int responseObject = (int)ocx.DQPLSetOutlineColor(outlineID, red, green, blue);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineDestination(int outlineID, int destPage, double destPosition)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The position is a double and the page is an integer, and neither one is range
-            // checked here.
-            int responseObject = (int)ocx.DQPLSetOutlineDestination(outlineID, destPage, destPosition);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineDestinationFull(int outlineID, int destPage, int zoom, int destType, double left, double top, double right, double bottom)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineDestinationFull", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The argument order matches the open-action full call, with the outline ID first.
-            int responseObject = (int)ocx.DQPLSetOutlineDestinationFull(outlineID, destPage, zoom, destType, left, top, right, bottom);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineDestinationZoom(int outlineID, int destPage, double destPosition, int zoom)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineDestinationZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The zoom comes after the position here, unlike the full variant, where it comes
-            // before destType.
-            int responseObject = (int)ocx.DQPLSetOutlineDestinationZoom(outlineID, destPage, destPosition, zoom);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineJavaScript(int outlineID, string javaScript)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The script text is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetOutlineJavaScript(outlineID, javaScript);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineNamedDestination(int outlineID, string destName)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineNamedDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The destination name is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetOutlineNamedDestination(outlineID, destName);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineOpenFile(int outlineID, string fileName)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The file name goes through as given. This wrapper makes no check that the path
-            // exists.
-            int responseObject = (int)ocx.DQPLSetOutlineOpenFile(outlineID, fileName);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineRemoteDestination(int outlineID, string fileName, int openPage, int zoom, int destType, double pntLeft, double pntTop, double pntRight, double pntBottom, int newWindow)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineRemoteDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // Ten arguments are forwarded in a fixed order. The four point doubles follow left,
-            // top, right, bottom order, and newWindow is an integer flag.
-            int responseObject = (int)ocx.DQPLSetOutlineRemoteDestination(outlineID, fileName, openPage, zoom, destType, pntLeft, pntTop, pntRight, pntBottom, newWindow);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineStyle(int outlineID, int setItalic, int setBold)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // Both style flags are integers and go through without being normalised.
-            int responseObject = (int)ocx.DQPLSetOutlineStyle(outlineID, setItalic, setBold);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineTitle(int outlineID, string newTitle)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The title is forwarded as given.
-            int responseObject = (int)ocx.DQPLSetOutlineTitle(outlineID, newTitle);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOutlineWebLink(int outlineID, string link)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOutlineWebLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The link text is forwarded unchanged and is not validated here.
-            int responseObject = (int)ocx.DQPLSetOutlineWebLink(outlineID, link);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetOverprint(int strokingOverprint, int otherOverprint, int overprintMode)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetOverprint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The three integer codes go through in the declared order.
-            int responseObject = (int)ocx.DQPLSetOverprint(strokingOverprint, otherOverprint, overprintMode);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetPDFAMode(int newMode)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPDFAMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The mode code is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPDFAMode(newMode);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetPNGTransparencyColor(int redByte, int greenByte, int blueByte)
+        
+        /// <summary>
+        /// The separation colour name and tint are passed through unchanged, and an empty name is
+        /// not rejected here.
+        /// </summary>
+        public virtual int DQPLSetTextHighlightColorSep(string colorName, double tint)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPNGTransparencyColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextHighlightColorSep", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The byte-named values are still int, and nothing here clamps them to 0 through 255.
-            int responseObject = (int)ocx.DQPLSetPNGTransparencyColor(redByte, greenByte, blueByte);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextHighlightColorSep(colorName, tint);
+            return RetVal;
         }
-
-        public virtual int DQPLSetPageActionMenu(string menuItem)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageActionMenu", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The menu item string is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPageActionMenu(menuItem);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetPageBox(int boxType, double left, double top, double width, double height)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The box is given as left, top, width and height, not as two corners. Width and
-            // height are not checked for sign.
-            int responseObject = (int)ocx.DQPLSetPageBox(boxType, left, top, width, height);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetPageContentFromString(string source)
+        
+        public virtual int DQPLSetTextMode(int textMode)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageContentFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The content string is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPageContentFromString(source);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextMode(textMode);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageDimensions(double newPageWidth, double newPageHeight)
+        public virtual int DQPLSetTextRise(double rise)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageDimensions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextRise", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Neither dimension is checked for zero or a negative value.
-            int responseObject = (int)ocx.DQPLSetPageDimensions(newPageWidth, newPageHeight);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextRise(rise);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageLayout(int newPageLayout)
+        public virtual int DQPLSetTextScaling(double scalePercentage)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextScaling", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The layout code is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPageLayout(newPageLayout);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextScaling(scalePercentage);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageMode(int newPageMode)
+        public virtual int DQPLSetTextShader(string shaderName)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextShader", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The mode code is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPageMode(newPageMode);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextShader(shaderName);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageSize(string paperName)
+        public virtual int DQPLSetTextSize(double textSize)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The paper name goes through as given. An unknown name is left for the component to
-            // handle.
-            int responseObject = (int)ocx.DQPLSetPageSize(paperName);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextSize(textSize);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageThumbnail()
+        public virtual int DQPLSetTextSpacing(double spacing)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageThumbnail", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextSpacing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This takes no arguments and forwards the result unchanged.
-            int responseObject = (int)ocx.DQPLSetPageThumbnail();
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextSpacing(spacing);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageTransparencyGroup(int cS, int isolate, int knockout)
+        public virtual int DQPLSetTextUnderline(int underline)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageTransparencyGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The three integer codes go through in the declared order.
-            int responseObject = (int)ocx.DQPLSetPageTransparencyGroup(cS, isolate, knockout);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderline(underline);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPageUserUnit(double userUnit)
+        public virtual int DQPLSetTextUnderlineColor(double red, double green, double blue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPageUserUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The double is forwarded without a range check.
-            int responseObject = (int)ocx.DQPLSetPageUserUnit(userUnit);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineColor(red, green, blue);
+            return RetVal;
         }
 
-        public virtual int DQPLSetPrecision(int newPrecision)
+        public virtual int DQPLSetTextUnderlineColorCMYK(
+                    double c, 
+                    double m, 
+                    double y, 
+                    double k)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPrecision", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineColorCMYK", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The precision goes through unchanged.
-            int responseObject = (int)ocx.DQPLSetPrecision(newPrecision);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineColorCMYK(c, m, y, k);
+            return RetVal;
         }
-
-        public virtual int DQPLSetPrinterDevModeFromString(string source)
-        {
-            if ((object)(ocx) == null)
-            {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetPrinterDevModeFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            // The source string is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetPrinterDevModeFromString(source);
-            return responseObject;
-        }
-
-        public virtual int DQPLSetRenderCropType(int newCropType)
+        
+        public virtual int DQPLSetTextUnderlineColorSep(string colorName, double tint)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetRenderCropType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineColorSep", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The crop type code is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetRenderCropType(newCropType);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineColorSep(colorName, tint);
+            return RetVal;
         }
-
-        public virtual int DQPLSetRenderOptions(int optionID, int newValue)
+        
+        /// <summary>
+        /// The dash pattern string is forwarded unparsed, so its format is whatever the viewer
+        /// accepts.
+        /// </summary>
+        public virtual int DQPLSetTextUnderlineCustomDash(
+                    string dashPattern, 
+                    double dashPhase)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetRenderOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineCustomDash", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // A single wrapper serves every option ID, and the value meant for each ID is not
-            // checked here.
-            int responseObject = (int)ocx.DQPLSetRenderOptions(optionID, newValue);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineCustomDash(dashPattern, dashPhase);
+            return RetVal;
         }
-
-        public virtual int DQPLSetRenderScale(double newScale)
+        
+        public virtual int DQPLSetTextUnderlineDash(double dashOn, double dashOff)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetRenderScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineDash", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Zero or negative scales are not rejected here.
-            int responseObject = (int)ocx.DQPLSetRenderScale(newScale);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineDash(dashOn, dashOff);
+            return RetVal;
         }
-
-        public virtual int DQPLSetScale(double newScale)
+        
+        public virtual int DQPLSetTextUnderlineDistance(double underlineDistance)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This is separate from the render scale call and has the same lack of checks.
-            int responseObject = (int)ocx.DQPLSetScale(newScale);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineDistance(underlineDistance);
+            return RetVal;
         }
-
-        public virtual int DQPLSetSignProcessCustomSubFilter(int signProcessID, string subFilterStr)
+        
+        public virtual int DQPLSetTextUnderlineWidth(double underlineWidth)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessCustomSubFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextUnderlineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The sub-filter text is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetSignProcessCustomSubFilter(signProcessID, subFilterStr);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextUnderlineWidth(underlineWidth);
+            return RetVal;
         }
-
-        public virtual int DQPLSetSignProcessField(int signProcessID, string signatureFieldName)
+        
+        public virtual int DQPLSetTextWordSpacing(double wordSpacing)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTextWordSpacing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The field name is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetSignProcessField(signProcessID, signatureFieldName);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTextWordSpacing(wordSpacing);
+            return RetVal;
         }
-
-        public virtual int DQPLSetSignProcessFieldBounds(int signProcessID, double left, double top, double width, double height)
+        
+        public virtual int DQPLSetTransparency(int transparency)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessFieldBounds", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTransparency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The bounds follow the same left, top, width, height form as the page box call.
-            int responseObject = (int)ocx.DQPLSetSignProcessFieldBounds(signProcessID, left, top, width, height);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetTransparency(transparency);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessFieldImageFromFile(int signProcessID, string imageFileName, int options)
+        public virtual int DQPLSetViewerPreferences(
+                    int option, 
+                    int newValue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessFieldImageFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetViewerPreferences", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The image path and the options code go through unchanged.
-            int responseObject = (int)ocx.DQPLSetSignProcessFieldImageFromFile(signProcessID, imageFileName, options);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetViewerPreferences(option, newValue);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessFieldPage(int signProcessID, int signaturePage)
+        /// <summary>
+        /// All XFA field methods identify the target field only by its name string. No lookup or
+        /// existence check is made on this side.
+        /// </summary>
+        public virtual int DQPLSetXFAFormFieldAccess(
+                    string xFAFieldName, 
+                    int newAccess)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessFieldPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFormFieldAccess", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The page number is not range checked here.
-            int responseObject = (int)ocx.DQPLSetSignProcessFieldPage(signProcessID, signaturePage);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFormFieldAccess(xFAFieldName, newAccess);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessInfo(int signProcessID, string reason, string location, string contactInfo)
+        public virtual int DQPLSetXFAFormFieldBorderColor(
+                    string xFAFieldName, 
+                    double red, 
+                    double green, 
+                    double blue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFormFieldBorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The three strings are forwarded in the order reason, location, contact.
-            int responseObject = (int)ocx.DQPLSetSignProcessInfo(signProcessID, reason, location, contactInfo);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFormFieldBorderColor(xFAFieldName, red, green, blue);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessKeyset(int signProcessID, int keysetID)
+        public virtual int DQPLSetXFAFormFieldBorderPresence(
+                    string xFAFieldName, 
+                    int newPresence)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessKeyset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFormFieldBorderPresence", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Both IDs are forwarded without any check.
-            int responseObject = (int)ocx.DQPLSetSignProcessKeyset(signProcessID, keysetID);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFormFieldBorderPresence(xFAFieldName, newPresence);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessPFXFromFile(int signProcessID, string pFXFileName, string pFXPassword)
+        public virtual int DQPLSetXFAFormFieldBorderWidth(
+                    string xFAFieldName, 
+                    double borderWidth)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessPFXFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFormFieldBorderWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The password sits in a managed string and goes through as given. This wrapper does
-            // not clear it.
-            int responseObject = (int)ocx.DQPLSetSignProcessPFXFromFile(signProcessID, pFXFileName, pFXPassword);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFormFieldBorderWidth(xFAFieldName, borderWidth);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessPassthrough(int signProcessID, int signatureLength)
+        public virtual int DQPLSetXFAFormFieldValue(
+                    string xFAFieldName, 
+                    string newValue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessPassthrough", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFormFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The length is forwarded without any bounds check.
-            int responseObject = (int)ocx.DQPLSetSignProcessPassthrough(signProcessID, signatureLength);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFormFieldValue(xFAFieldName, newValue);
+            return RetVal;
         }
 
-        public virtual int DQPLSetSignProcessSubFilter(int signProcessID, int subFilter)
+        /// <summary>
+        /// The whole source string is handed to the viewer in one call, and the options flags are
+        /// passed through uninterpreted.
+        /// </summary>
+        public virtual int DQPLSetXFAFromString(
+                    string source, 
+                    int options)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetSignProcessSubFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetXFAFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The sub-filter code is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetSignProcessSubFilter(signProcessID, subFilter);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetXFAFromString(source, options);
+            return RetVal;
         }
 
-        public virtual int DQPLSetTabOrderMode(string mode)
+        public virtual int DQPLSetupCustomPrinter(
+                    string customPrinterName, 
+                    int setting, 
+                    int newValue)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTabOrderMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetupCustomPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The mode is a string here, and it is forwarded unchanged.
-            int responseObject = (int)ocx.DQPLSetTabOrderMode(mode);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSetupCustomPrinter(customPrinterName, setting, newValue);
+            return RetVal;
         }
 
-        public virtual int DQPLSetTableBorderColor(int tableID, int borderIndex, double red, double green, double blue)
+        /// <summary>
+        /// All nine arguments, including both passwords, are forwarded as ordinary managed strings
+        /// in this fixed positional order. Swapping any two string arguments still compiles, so
+        /// call sites must be checked against this order.
+        /// </summary>
+        public virtual int DQPLSignFile(
+                    string inputFileName, 
+                    string openPassword, 
+                    string signatureFieldName, 
+                    string outputFileName, 
+                    string pFXFileName, 
+                    string pFXPassword, 
+                    string reason, 
+                    string location, 
+                    string contactInfo)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTableBorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The table ID and the border index are followed by the RGB doubles, with no range
-            // check.
-            int responseObject = (int)ocx.DQPLSetTableBorderColor(tableID, borderIndex, red, green, blue);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSignFile(inputFileName, openPassword, signatureFieldName, outputFileName, pFXFileName, pFXPassword, reason, location, contactInfo);
+            return RetVal;
         }
 
-        public virtual int DQPLSetTableBorderColorCMYK(int tableID, int borderIndex, double c, double m, double y, double k)
+        public virtual int DQPLSplitPageText(int options)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTableBorderColorCMYK", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSplitPageText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This takes four CMYK doubles in c, m, y, k order, instead of the three RGB values.
-            int responseObject = (int)ocx.DQPLSetTableBorderColorCMYK(tableID, borderIndex, c, m, y, k);
-            return responseObject;
+            int RetVal = this.ocx.DQPLSplitPageText(options);
+            return RetVal;
         }
 
-        public virtual int DQPLSetTableBorderWidth(int tableID, int borderIndex, double newWidth)
+        public virtual int DQPLStartPath(double startX, double startY)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTableBorderWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLStartPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The width is not checked for sign.
-            int responseObject = (int)ocx.DQPLSetTableBorderWidth(tableID, borderIndex, newWidth);
-            return responseObject;
+            int RetVal = this.ocx.DQPLStartPath(startX, startY);
+            return RetVal;
         }
 
-        public virtual int DQPLSetTableCellAlignment(int tableID, int firstRow, int firstColumn, int lastRow, int lastColumn, int newCellAlignment)
+        /// <summary>
+        /// The key, file name, location and options are passed through unchanged. Whether an
+        /// existing key is replaced is decided by the viewer.
+        /// </summary>
+        public virtual int DQPLStoreCustomDataFromFile(
+                    string key, 
+                    string fileName, 
+                    int location, 
+                    int options)
         {
-            if ((object)(ocx) == null)
+            if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLSetTableCellAlignment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLStoreCustomDataFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The range runs from the first row and column to the last row and column. No check
-            // here requires first to be less than or equal to last.
-            int responseObject = (int)ocx.DQPLSetTableCellAlignment(tableID, firstRow, firstColumn, lastRow, lastColumn, newCellAlignment);
-            return responseObject;
+            int RetVal = this.ocx.DQPLStoreCustomDataFromFile(key, fileName, location, options);
+            return RetVal;
         }
 
+        #endregion
     }
-
 }
