@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using AxDPVActiveXLib;
 
 namespace AxDPVActiveXLib
 {
@@ -23,20 +21,16 @@ namespace AxDPVActiveXLib
 				// call; keep it in step if the method is renamed.
 				throw new AxHost.InvalidActiveXStateException("DQPLFitRotatedTextBox", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
 			// The integer result is passed back as-is; this layer does not treat any value as
 			// success or failure.
-			c = ocx.DQPLFitRotatedTextBox(left, top, width, height, angle, text, options);
-			return c;
+			return ocx.DQPLFitRotatedTextBox(left, top, width, height, angle, text, options);
         }
 
         public virtual int DQPLFitTextBox(double left, double top, double width, double height, string text, int options) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFitTextBox", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFitTextBox(left, top, width, height, text, options);
-			return c;
+			return ocx.DQPLFitTextBox(left, top, width, height, text, options);
         }
 
         /// <summary>
@@ -47,18 +41,14 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFlattenAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFlattenAnnot(index, options);
-			return c;
+			return ocx.DQPLFlattenAnnot(index, options);
         }
 
         public virtual int DQPLFlattenFormField(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFlattenFormField", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFlattenFormField(index);
-			return c;
+			return ocx.DQPLFlattenFormField(index);
         }
 
         /// <summary>
@@ -70,9 +60,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFontCount();
-			return c;
+			return ocx.DQPLFontCount();
         }
 
         /// <summary>
@@ -83,72 +71,56 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontFamily", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLFontFamily();
-			return c;
+			return ocx.DQPLFontFamily();
         }
 
         public virtual int DQPLFontHasKerning() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontHasKerning", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFontHasKerning();
-			return c;
+			return ocx.DQPLFontHasKerning();
         }
 
         public virtual string DQPLFontName() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLFontName();
-			return c;
+			return ocx.DQPLFontName();
         }
 
         public virtual string DQPLFontReference() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontReference", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLFontReference();
-			return c;
+			return ocx.DQPLFontReference();
         }
 
         public virtual int DQPLFontSize() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontSize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFontSize();
-			return c;
+			return ocx.DQPLFontSize();
         }
 
         public virtual int DQPLFontType() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFontType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFontType();
-			return c;
+			return ocx.DQPLFontType();
         }
 
         public virtual int DQPLFormFieldCount() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFormFieldCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFormFieldCount();
-			return c;
+			return ocx.DQPLFormFieldCount();
         }
 
         public virtual int DQPLFormFieldHasParent(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFormFieldHasParent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFormFieldHasParent(index);
-			return c;
+			return ocx.DQPLFormFieldHasParent(index);
         }
 
         /// <summary>
@@ -159,9 +131,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFormFieldJavaScriptAction", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFormFieldJavaScriptAction(index, actionType, javaScript);
-			return c;
+			return ocx.DQPLFormFieldJavaScriptAction(index, actionType, javaScript);
         }
 
         /// <summary>
@@ -171,9 +141,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLFormFieldWebLinkAction", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLFormFieldWebLinkAction(index, actionType, link);
-			return c;
+			return ocx.DQPLFormFieldWebLinkAction(index, actionType, link);
         }
 
         /// <summary>
@@ -184,110 +152,84 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetActionDest", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetActionDest(actionID);
-			return c;
+			return ocx.DQPLGetActionDest(actionID);
         }
 
         public virtual string DQPLGetActionType(int actionID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetActionType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetActionType(actionID);
-			return c;
+			return ocx.DQPLGetActionType(actionID);
         }
 
         public virtual string DQPLGetActionURL(int actionID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetActionURL", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetActionURL(actionID);
-			return c;
+			return ocx.DQPLGetActionURL(actionID);
         }
 
         public virtual string DQPLGetAnalysisInfo(int analysisID, int analysisItem) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnalysisInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetAnalysisInfo(analysisID, analysisItem);
-			return c;
+			return ocx.DQPLGetAnalysisInfo(analysisID, analysisItem);
         }
 
         public virtual int DQPLGetAnnotActionID(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotActionID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotActionID(index);
-			return c;
+			return ocx.DQPLGetAnnotActionID(index);
         }
 
         public virtual double DQPLGetAnnotDblProperty(int index, int tag) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotDblProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double c;
-            // The coercion keeps the public return type double regardless of how the interop layer
-            // types the result.
-            c = Convert.ToDouble(ocx.DQPLGetAnnotDblProperty(index, tag));
-			return c;
+			return ocx.DQPLGetAnnotDblProperty(index, tag);
         }
 
         public virtual int DQPLGetAnnotDest(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotDest", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotDest(index);
-			return c;
+			return ocx.DQPLGetAnnotDest(index);
         }
 
         public virtual string DQPLGetAnnotEmbeddedFileName(int index, int options) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotEmbeddedFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetAnnotEmbeddedFileName(index, options);
-			return c;
+			return ocx.DQPLGetAnnotEmbeddedFileName(index, options);
         }
 
         public virtual int DQPLGetAnnotEmbeddedFileToFile(int index, int options, string fileName) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotEmbeddedFileToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotEmbeddedFileToFile(index, options, fileName);
-			return c;
+			return ocx.DQPLGetAnnotEmbeddedFileToFile(index, options, fileName);
         }
 
         public virtual string DQPLGetAnnotEmbeddedFileToString(int index, int options) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotEmbeddedFileToString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetAnnotEmbeddedFileToString(index, options);
-			return c;
+			return ocx.DQPLGetAnnotEmbeddedFileToString(index, options);
         }
 
         public virtual int DQPLGetAnnotIntProperty(int index, int tag) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotIntProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotIntProperty(index, tag);
-			return c;
+			return ocx.DQPLGetAnnotIntProperty(index, tag);
         }
 
         public virtual int DQPLGetAnnotQuadCount(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotQuadCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotQuadCount(index);
-			return c;
+			return ocx.DQPLGetAnnotQuadCount(index);
         }
 
         /// <summary>
@@ -298,11 +240,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotQuadPoints", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double c;
-            // Same coercion as the other double getters, so an int 72 from the component reads as
-            // 72.0.
-            c = Convert.ToDouble(ocx.DQPLGetAnnotQuadPoints(index, quadNumber, pointNumber));
-			return c;
+			return ocx.DQPLGetAnnotQuadPoints(index, quadNumber, pointNumber);
         }
 
         /// <summary>
@@ -313,74 +251,56 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotSoundToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetAnnotSoundToFile(index, options, soundFileName);
-			return c;
+			return ocx.DQPLGetAnnotSoundToFile(index, options, soundFileName);
         }
 
         public virtual string DQPLGetAnnotSoundToString(int index, int options) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotSoundToString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetAnnotSoundToString(index, options);
-			return c;
+			return ocx.DQPLGetAnnotSoundToString(index, options);
         }
 
         public virtual string DQPLGetAnnotStrProperty(int index, int tag) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetAnnotStrProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetAnnotStrProperty(index, tag);
-			return c;
+			return ocx.DQPLGetAnnotStrProperty(index, tag);
         }
 
         public virtual double DQPLGetBarcodeWidth(double nominalWidth, string text, int barcode) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetBarcodeWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double c;
-            // Coercion here mirrors DQPLGetAnnotDblProperty so all double-returning wrappers
-            // behave alike.
-            c = Convert.ToDouble(ocx.DQPLGetBarcodeWidth(nominalWidth, text, barcode));
-			return c;
+			return ocx.DQPLGetBarcodeWidth(nominalWidth, text, barcode);
         }
 
         public virtual string DQPLGetBaseURL() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetBaseURL", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetBaseURL();
-			return c;
+			return ocx.DQPLGetBaseURL();
         }
 
         public virtual int DQPLGetCSDictEPSG(int cSDictID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCSDictEPSG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetCSDictEPSG(cSDictID);
-			return c;
+			return ocx.DQPLGetCSDictEPSG(cSDictID);
         }
 
         public virtual int DQPLGetCSDictType(int cSDictID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCSDictType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetCSDictType(cSDictID);
-			return c;
+			return ocx.DQPLGetCSDictType(cSDictID);
         }
 
         public virtual string DQPLGetCSDictWKT(int cSDictID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCSDictWKT", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetCSDictWKT(cSDictID);
-			return c;
+			return ocx.DQPLGetCSDictWKT(cSDictID);
         }
 
         /// <summary>
@@ -390,105 +310,80 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCatalogInformation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetCatalogInformation(key);
-			return c;
+			return ocx.DQPLGetCatalogInformation(key);
         }
 
         public virtual string DQPLGetContentStreamToString() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetContentStreamToString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetContentStreamToString();
-			return c;
+			return ocx.DQPLGetContentStreamToString();
         }
 
         public virtual string DQPLGetCustomInformation(string key) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCustomInformation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetCustomInformation(key);
-			return c;
+			return ocx.DQPLGetCustomInformation(key);
         }
 
         public virtual string DQPLGetCustomKeys(int location) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetCustomKeys", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetCustomKeys(location);
-			return c;
+			return ocx.DQPLGetCustomKeys(location);
         }
 
         public virtual string DQPLGetDefaultPrinterName() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDefaultPrinterName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDefaultPrinterName();
-			return c;
+			return ocx.DQPLGetDefaultPrinterName();
         }
 
         public virtual string DQPLGetDestName(int destID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDestName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDestName(destID);
-			return c;
+			return ocx.DQPLGetDestName(destID);
         }
 
         public virtual int DQPLGetDestPage(int destID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDestPage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetDestPage(destID);
-			return c;
+			return ocx.DQPLGetDestPage(destID);
         }
 
         public virtual int DQPLGetDestType(int destID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDestType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetDestType(destID);
-			return c;
+			return ocx.DQPLGetDestType(destID);
         }
 
         /// <summary>
-        /// valueKey selects which value the component returns; the double result is coerced like
-        /// the other double getters.
+        /// valueKey selects which value the component returns.
         /// </summary>
         public virtual double DQPLGetDestValue(int destID, int valueKey) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDestValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double c;
-            // Converting here means callers always receive a plain double, for example 0.5 stays
-            // 0.5 and an int 1 becomes 1.0.
-            c = Convert.ToDouble(ocx.DQPLGetDestValue(destID, valueKey));
-			return c;
+			return ocx.DQPLGetDestValue(destID, valueKey);
         }
 
         public virtual string DQPLGetDocJavaScript(string actionType) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocJavaScript", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDocJavaScript(actionType);
-			return c;
+			return ocx.DQPLGetDocJavaScript(actionType);
         }
 
         public virtual string DQPLGetDocumentFileName() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDocumentFileName();
-			return c;
+			return ocx.DQPLGetDocumentFileName();
         }
 
         /// <summary>
@@ -499,54 +394,42 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentFileSize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetDocumentFileSize();
-			return c;
+			return ocx.DQPLGetDocumentFileSize();
         }
 
         public virtual int DQPLGetDocumentID(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetDocumentID(index);
-			return c;
+			return ocx.DQPLGetDocumentID(index);
         }
 
         public virtual string DQPLGetDocumentIdentifier(int part, int options) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentIdentifier", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDocumentIdentifier(part, options);
-			return c;
+			return ocx.DQPLGetDocumentIdentifier(part, options);
         }
 
         public virtual string DQPLGetDocumentMetadata() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentMetadata", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDocumentMetadata();
-			return c;
+			return ocx.DQPLGetDocumentMetadata();
         }
 
         public virtual int DQPLGetDocumentRepaired() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentRepaired", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetDocumentRepaired();
-			return c;
+			return ocx.DQPLGetDocumentRepaired();
         }
 
         public virtual string DQPLGetDocumentResourceList() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetDocumentResourceList", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetDocumentResourceList();
-			return c;
+			return ocx.DQPLGetDocumentResourceList();
         }
 
         /// <summary>
@@ -557,54 +440,42 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEmbeddedFileContentToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetEmbeddedFileContentToFile(index, fileName);
-			return c;
+			return ocx.DQPLGetEmbeddedFileContentToFile(index, fileName);
         }
 
         public virtual string DQPLGetEmbeddedFileContentToString(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEmbeddedFileContentToString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetEmbeddedFileContentToString(index);
-			return c;
+			return ocx.DQPLGetEmbeddedFileContentToString(index);
         }
 
         public virtual int DQPLGetEmbeddedFileID(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEmbeddedFileID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetEmbeddedFileID(index);
-			return c;
+			return ocx.DQPLGetEmbeddedFileID(index);
         }
 
         public virtual int DQPLGetEmbeddedFileIntProperty(int index, int tag) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEmbeddedFileIntProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetEmbeddedFileIntProperty(index, tag);
-			return c;
+			return ocx.DQPLGetEmbeddedFileIntProperty(index, tag);
         }
 
         public virtual string DQPLGetEmbeddedFileStrProperty(int index, int tag) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEmbeddedFileStrProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetEmbeddedFileStrProperty(index, tag);
-			return c;
+			return ocx.DQPLGetEmbeddedFileStrProperty(index, tag);
         }
 
         public virtual string DQPLGetEncryptionFingerprint() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetEncryptionFingerprint", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetEncryptionFingerprint();
-			return c;
+			return ocx.DQPLGetEncryptionFingerprint();
         }
 
         /// <summary>
@@ -615,9 +486,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFileMetadata", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLGetFileMetadata(inputFileName, password);
-			return c;
+			return ocx.DQPLGetFileMetadata(inputFileName, password);
         }
 
         /// <summary>
@@ -628,90 +497,70 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFirstChildOutline", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFirstChildOutline(outlineID);
-			return c;
+			return ocx.DQPLGetFirstChildOutline(outlineID);
         }
 
         public virtual int DQPLGetFirstOutline() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFirstOutline", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFirstOutline();
-			return c;
+			return ocx.DQPLGetFirstOutline();
         }
 
         public virtual int DQPLGetFontEncoding() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontEncoding", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontEncoding();
-			return c;
+			return ocx.DQPLGetFontEncoding();
         }
 
         public virtual int DQPLGetFontFlags(int fontFlagItemID) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontFlags", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontFlags(fontFlagItemID);
-			return c;
+			return ocx.DQPLGetFontFlags(fontFlagItemID);
         }
 
         public virtual int DQPLGetFontID(int index) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontID(index);
-			return c;
+			return ocx.DQPLGetFontID(index);
         }
 
         public virtual int DQPLGetFontIsEmbedded() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontIsEmbedded", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontIsEmbedded();
-			return c;
+			return ocx.DQPLGetFontIsEmbedded();
         }
 
         public virtual int DQPLGetFontIsSubsetted() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontIsSubsetted", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontIsSubsetted();
-			return c;
+			return ocx.DQPLGetFontIsSubsetted();
         }
 
         public virtual int DQPLGetFontMetrics(int metricType) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontMetrics", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontMetrics(metricType);
-			return c;
+			return ocx.DQPLGetFontMetrics(metricType);
         }
 
         public virtual int DQPLGetFontObjectNumber() {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFontObjectNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFontObjectNumber();
-			return c;
+			return ocx.DQPLGetFontObjectNumber();
         }
 
         public virtual int DQPLGetFormFieldActionID(int index, string triggerEvent) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLGetFormFieldActionID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLGetFormFieldActionID(index, triggerEvent);
-			return c;
+			return ocx.DQPLGetFormFieldActionID(index, triggerEvent);
         }
 
         /// <summary>
@@ -722,9 +571,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDAOpenFileReadOnly", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDAOpenFileReadOnly(inputFileName, password);
-			return c;
+			return ocx.DQPLDAOpenFileReadOnly(inputFileName, password);
         }
 
         /// <summary>
@@ -734,9 +581,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDAPageRotation", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDAPageRotation(fileHandle, pageRef);
-			return c;
+			return ocx.DQPLDAPageRotation(fileHandle, pageRef);
         }
 
         /// <summary>
@@ -747,9 +592,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDAReleaseImageList", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDAReleaseImageList(fileHandle, imageListID);
-			return c;
+			return ocx.DQPLDAReleaseImageList(fileHandle, imageListID);
         }
 
         /// <summary>
@@ -760,18 +603,14 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDAReleaseTextBlocks", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDAReleaseTextBlocks(textBlockListID);
-			return c;
+			return ocx.DQPLDAReleaseTextBlocks(textBlockListID);
         }
 
         public virtual int DQPLDARemoveUsageRights(int fileHandle) {
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDARemoveUsageRights", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDARemoveUsageRights(fileHandle);
-			return c;
+			return ocx.DQPLDARemoveUsageRights(fileHandle);
         }
 
         /// <summary>
@@ -782,9 +621,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDARenderPageToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDARenderPageToFile(fileHandle, pageRef, options, dPI, fileName);
-			return c;
+			return ocx.DQPLDARenderPageToFile(fileHandle, pageRef, options, dPI, fileName);
         }
 
         /// <summary>
@@ -795,9 +632,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDARenderPageToString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string c;
-			c = ocx.DQPLDARenderPageToString(fileHandle, pageRef, options, dPI);
-			return c;
+			return ocx.DQPLDARenderPageToString(fileHandle, pageRef, options, dPI);
         }
 
         /// <summary>
@@ -808,9 +643,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDARotatePage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDARotatePage(fileHandle, pageRef, angle, options);
-			return c;
+			return ocx.DQPLDARotatePage(fileHandle, pageRef, angle, options);
         }
 
         /// <summary>
@@ -820,9 +653,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDASaveAsFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDASaveAsFile(fileHandle, outputFileName);
-			return c;
+			return ocx.DQPLDASaveAsFile(fileHandle, outputFileName);
         }
 
         /// <summary>
@@ -833,9 +664,7 @@ namespace AxDPVActiveXLib
 			if(ocx == null) {
 				throw new AxHost.InvalidActiveXStateException("DQPLDASaveImageDataToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int c;
-			c = ocx.DQPLDASaveImageDataToFile(fileHandle, imageListID, imageIndex, imageFileName);
-			return c;
+			return ocx.DQPLDASaveImageDataToFile(fileHandle, imageListID, imageIndex, imageFileName);
         }
 
 	}
