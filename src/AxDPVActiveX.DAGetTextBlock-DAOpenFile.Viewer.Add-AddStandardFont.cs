@@ -21,12 +21,7 @@ namespace AxDPVActiveXLib {
                 // still names the right call.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The return value is first set to the type's default and then overwritten by the
-            // control's result. No path returns the default, because the only way out of this
-            // method without the control's value is the exception above.
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDAGetTextBlockCount(textBlockListID);
-            return _szReturnItem;
+            return ocx.DQPLDAGetTextBlockCount(textBlockListID);
         }
         
         /// <summary>
@@ -38,9 +33,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockFontName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _szReturnItem = default(string);
-            _szReturnItem =  ocx.DQPLDAGetTextBlockFontName(textBlockListID, index);
-            return _szReturnItem;
+            return ocx.DQPLDAGetTextBlockFontName(textBlockListID, index);
         }
         
         /// <summary>
@@ -50,12 +43,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockFontSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _szReturnItem = default(double);
-            // The explicit cast to double is kept on purpose. If the interop interface ever
-            // declares a narrower numeric type for this value, the cast widens it so callers
-            // always receive a double.
-            _szReturnItem =  ((double)(ocx.DQPLDAGetTextBlockFontSize(textBlockListID, index)));
-            return _szReturnItem;
+            return ocx.DQPLDAGetTextBlockFontSize(textBlockListID, index);
         }
         
         /// <summary>
@@ -66,9 +54,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _szReturnItem = default(string);
-            _szReturnItem =  ocx.DQPLDAGetTextBlockText(textBlockListID, index);
-            return _szReturnItem;
+            return ocx.DQPLDAGetTextBlockText(textBlockListID, index);
         }
         
         /// <summary>
@@ -80,9 +66,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAHasPageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDAHasPageBox(fileHandle, pageRef, boxIndex);
-            return _szReturnItem;
+            return ocx.DQPLDAHasPageBox(fileHandle, pageRef, boxIndex);
         }
         
         /// <summary>
@@ -93,9 +77,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAHidePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDAHidePage(fileHandle, pageRef);
-            return _szReturnItem;
+            return ocx.DQPLDAHidePage(fileHandle, pageRef);
         }
         
         /// <summary>
@@ -106,9 +88,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAMovePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDAMovePage(fileHandle, pageRef, targetPageRef, options);
-            return _szReturnItem;
+            return ocx.DQPLDAMovePage(fileHandle, pageRef, targetPageRef, options);
         }
         
         /// <summary>
@@ -119,9 +99,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDANewPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDANewPage(fileHandle);
-            return _szReturnItem;
+            return ocx.DQPLDANewPage(fileHandle);
         }
         
         /// <summary>
@@ -132,9 +110,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDANewPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDANewPages(fileHandle, pageCount);
-            return _szReturnItem;
+            return ocx.DQPLDANewPages(fileHandle, pageCount);
         }
         
         /// <summary>
@@ -145,9 +121,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDANormalizePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDANormalizePage(fileHandle, pageRef, normalizeOptions);
-            return _szReturnItem;
+            return ocx.DQPLDANormalizePage(fileHandle, pageRef, normalizeOptions);
         }
         
         /// <summary>
@@ -159,9 +133,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLDAOpenFile(inputFileName, password);
-            return _szReturnItem;
+            return ocx.DQPLDAOpenFile(inputFileName, password);
         }
         
         /// <summary>
@@ -172,9 +144,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _szReturnItem = default(bool);
-            _szReturnItem =  ocx.OpenFile(fileName);
-            return _szReturnItem;
+            return ocx.OpenFile(fileName);
         }
         
         /// <summary>
@@ -262,9 +232,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.GetCurrentPage();
-            return _szReturnItem;
+            return ocx.GetCurrentPage();
         }
         
         /// <summary>
@@ -314,9 +282,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _szReturnItem = default(double);
-            _szReturnItem =  ((double)(ocx.GetCurrentZoom()));
-            return _szReturnItem;
+            return ocx.GetCurrentZoom();
         }
         
         /// <summary>
@@ -326,9 +292,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _szReturnItem = default(bool);
-            _szReturnItem =  ocx.OpenFileS(fileName, password);
-            return _szReturnItem;
+            return ocx.OpenFileS(fileName, password);
         }
         
         public virtual void GotoLastPage() {
@@ -354,9 +318,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchPDFText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _szReturnItem = default(bool);
-            _szReturnItem =  ocx.SearchPDFText(searchText);
-            return _szReturnItem;
+            return ocx.SearchPDFText(searchText);
         }
         
         public virtual void NextSearchResult() {
@@ -400,9 +362,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddArcToPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddArcToPath(centerX, centerY, totalAngle);
-            return _szReturnItem;
+            return ocx.DQPLAddArcToPath(centerX, centerY, totalAngle);
         }
         
         /// <summary>
@@ -413,9 +373,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddBoxToPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddBoxToPath(left, top, width, height);
-            return _szReturnItem;
+            return ocx.DQPLAddBoxToPath(left, top, width, height);
         }
         
         /// <summary>
@@ -425,9 +383,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddCJKFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddCJKFont(cJKFontID);
-            return _szReturnItem;
+            return ocx.DQPLAddCJKFont(cJKFontID);
         }
         
         /// <summary>
@@ -438,9 +394,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddCurveToPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddCurveToPath(ctAX, ctAY, ctBX, ctBY, endX, endY);
-            return _szReturnItem;
+            return ocx.DQPLAddCurveToPath(ctAX, ctAY, ctBX, ctBY, endX, endY);
         }
         
         /// <summary>
@@ -451,9 +405,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddEmbeddedFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddEmbeddedFile(fileName, mIMEType);
-            return _szReturnItem;
+            return ocx.DQPLAddEmbeddedFile(fileName, mIMEType);
         }
         
         /// <summary>
@@ -463,9 +415,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddFileAttachment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddFileAttachment(title, embeddedFileID);
-            return _szReturnItem;
+            return ocx.DQPLAddFileAttachment(title, embeddedFileID);
         }
         
         /// <summary>
@@ -475,18 +425,14 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddFormFieldChoiceSub", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddFormFieldChoiceSub(index, subName, displayName);
-            return _szReturnItem;
+            return ocx.DQPLAddFormFieldChoiceSub(index, subName, displayName);
         }
         
         public virtual int DQPLAddFormFieldSub(int index, string subName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddFormFieldSub", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddFormFieldSub(index, subName);
-            return _szReturnItem;
+            return ocx.DQPLAddFormFieldSub(index, subName);
         }
         
         /// <summary>
@@ -496,9 +442,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddFormFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddFormFont(fontID);
-            return _szReturnItem;
+            return ocx.DQPLAddFormFont(fontID);
         }
         
         /// <summary>
@@ -509,9 +453,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddFreeTextAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddFreeTextAnnotation(left, top, width, height, text, angle, options);
-            return _szReturnItem;
+            return ocx.DQPLAddFreeTextAnnotation(left, top, width, height, text, angle, options);
         }
         
         /// <summary>
@@ -522,9 +464,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddGlobalJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddGlobalJavaScript(packageName, javaScript);
-            return _szReturnItem;
+            return ocx.DQPLAddGlobalJavaScript(packageName, javaScript);
         }
         
         /// <summary>
@@ -535,9 +475,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddImageFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddImageFromFile(fileName, options);
-            return _szReturnItem;
+            return ocx.DQPLAddImageFromFile(fileName, options);
         }
         
         /// <summary>
@@ -549,9 +487,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddImageFromFileOffset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddImageFromFileOffset(fileName, offset, dataLength, options);
-            return _szReturnItem;
+            return ocx.DQPLAddImageFromFileOffset(fileName, offset, dataLength, options);
         }
         
         /// <summary>
@@ -562,18 +498,14 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddImageFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddImageFromString(source, options);
-            return _szReturnItem;
+            return ocx.DQPLAddImageFromString(source, options);
         }
         
         public virtual int DQPLAddLGIDictToPage(string dictContent) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLGIDictToPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLGIDictToPage(dictContent);
-            return _szReturnItem;
+            return ocx.DQPLAddLGIDictToPage(dictContent);
         }
         
         /// <summary>
@@ -583,9 +515,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLineToPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLineToPath(endX, endY);
-            return _szReturnItem;
+            return ocx.DQPLAddLineToPath(endX, endY);
         }
         
         /// <summary>
@@ -595,9 +525,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToDestination(left, top, width, height, destID, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToDestination(left, top, width, height, destID, options);
         }
         
         /// <summary>
@@ -608,27 +536,21 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToEmbeddedFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToEmbeddedFile(left, top, width, height, embeddedFileID, title, contents, iconType, transpareny);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToEmbeddedFile(left, top, width, height, embeddedFileID, title, contents, iconType, transpareny);
         }
         
         public virtual int DQPLAddLinkToFile(double left, double top, double width, double height, string fileName, int page, double position, int newWindow, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToFile(left, top, width, height, fileName, page, position, newWindow, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToFile(left, top, width, height, fileName, page, position, newWindow, options);
         }
         
         public virtual int DQPLAddLinkToFileDest(double left, double top, double width, double height, string fileName, string namedDest, double position, int newWindow, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToFileDest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToFileDest(left, top, width, height, fileName, namedDest, position, newWindow, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToFileDest(left, top, width, height, fileName, namedDest, position, newWindow, options);
         }
         
         /// <summary>
@@ -640,45 +562,35 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToFileEx(left, top, width, height, fileName, destPage, newWindow, options, zoom, destType, destLeft, destTop, destRight, destBottom);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToFileEx(left, top, width, height, fileName, destPage, newWindow, options, zoom, destType, destLeft, destTop, destRight, destBottom);
         }
         
         public virtual int DQPLAddLinkToJavaScript(double left, double top, double width, double height, string javaScript, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToJavaScript(left, top, width, height, javaScript, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToJavaScript(left, top, width, height, javaScript, options);
         }
         
         public virtual int DQPLAddLinkToLocalFile(double left, double top, double width, double height, string fileName, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToLocalFile(left, top, width, height, fileName, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToLocalFile(left, top, width, height, fileName, options);
         }
         
         public virtual int DQPLAddLinkToPage(double left, double top, double width, double height, int page, double position, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToPage(left, top, width, height, page, position, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToPage(left, top, width, height, page, position, options);
         }
         
         public virtual int DQPLAddLinkToWeb(double left, double top, double width, double height, string link, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddLinkToWeb", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddLinkToWeb(left, top, width, height, link, options);
-            return _szReturnItem;
+            return ocx.DQPLAddLinkToWeb(left, top, width, height, link, options);
         }
         
         /// <summary>
@@ -689,27 +601,21 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddNoteAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddNoteAnnotation(left, top, annotType, popupLeft, popupTop, popupWidth, popupHeight, title, contents, red, green, blue, open);
-            return _szReturnItem;
+            return ocx.DQPLAddNoteAnnotation(left, top, annotType, popupLeft, popupTop, popupWidth, popupHeight, title, contents, red, green, blue, open);
         }
         
         public virtual int DQPLAddOpenTypeFontFromFile(string fileName, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddOpenTypeFontFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddOpenTypeFontFromFile(fileName, options);
-            return _szReturnItem;
+            return ocx.DQPLAddOpenTypeFontFromFile(fileName, options);
         }
         
         public virtual int DQPLAddPageLabels(int start, int style, int offset, string prefix) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddPageLabels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddPageLabels(start, style, offset, prefix);
-            return _szReturnItem;
+            return ocx.DQPLAddPageLabels(start, style, offset, prefix);
         }
         
         /// <summary>
@@ -719,9 +625,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddPageMatrix", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddPageMatrix(xscale, yscale, xoffset, yoffset);
-            return _szReturnItem;
+            return ocx.DQPLAddPageMatrix(xscale, yscale, xoffset, yoffset);
         }
         
         /// <summary>
@@ -732,54 +636,42 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddRelativeLinkToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddRelativeLinkToFile(left, top, width, height, fileName, page, position, newWindow, options);
-            return _szReturnItem;
+            return ocx.DQPLAddRelativeLinkToFile(left, top, width, height, fileName, page, position, newWindow, options);
         }
         
         public virtual int DQPLAddRelativeLinkToFileDest(double left, double top, double width, double height, string fileName, string namedDest, double position, int newWindow, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddRelativeLinkToFileDest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddRelativeLinkToFileDest(left, top, width, height, fileName, namedDest, position, newWindow, options);
-            return _szReturnItem;
+            return ocx.DQPLAddRelativeLinkToFileDest(left, top, width, height, fileName, namedDest, position, newWindow, options);
         }
         
         public virtual int DQPLAddRelativeLinkToFileEx(double left, double top, double width, double height, string fileName, int destPage, int newWindow, int options, int zoom, int destType, double destLeft, double destTop, double destRight, double destBottom) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddRelativeLinkToFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddRelativeLinkToFileEx(left, top, width, height, fileName, destPage, newWindow, options, zoom, destType, destLeft, destTop, destRight, destBottom);
-            return _szReturnItem;
+            return ocx.DQPLAddRelativeLinkToFileEx(left, top, width, height, fileName, destPage, newWindow, options, zoom, destType, destLeft, destTop, destRight, destBottom);
         }
         
         public virtual int DQPLAddRelativeLinkToLocalFile(double left, double top, double width, double height, string fileName, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddRelativeLinkToLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddRelativeLinkToLocalFile(left, top, width, height, fileName, options);
-            return _szReturnItem;
+            return ocx.DQPLAddRelativeLinkToLocalFile(left, top, width, height, fileName, options);
         }
         
         public virtual int DQPLAddSVGAnnotationFromFile(double left, double top, double width, double height, string fileName, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddSVGAnnotationFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddSVGAnnotationFromFile(left, top, width, height, fileName, options);
-            return _szReturnItem;
+            return ocx.DQPLAddSVGAnnotationFromFile(left, top, width, height, fileName, options);
         }
         
         public virtual int DQPLAddSWFAnnotationFromFile(double left, double top, double width, double height, string fileName, string title, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddSWFAnnotationFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddSWFAnnotationFromFile(left, top, width, height, fileName, title, options);
-            return _szReturnItem;
+            return ocx.DQPLAddSWFAnnotationFromFile(left, top, width, height, fileName, title, options);
         }
         
         /// <summary>
@@ -789,27 +681,21 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddSeparationColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddSeparationColor(colorName, c, m, y, k, options);
-            return _szReturnItem;
+            return ocx.DQPLAddSeparationColor(colorName, c, m, y, k, options);
         }
         
         public virtual int DQPLAddStampAnnotation(double left, double top, double width, double height, int stampType, string title, string contents, double red, double green, double blue, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddStampAnnotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddStampAnnotation(left, top, width, height, stampType, title, contents, red, green, blue, options);
-            return _szReturnItem;
+            return ocx.DQPLAddStampAnnotation(left, top, width, height, stampType, title, contents, red, green, blue, options);
         }
         
         public virtual int DQPLAddStampAnnotationFromImage(double left, double top, double width, double height, string fileName, string title, string contents, double red, double green, double blue, int options) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddStampAnnotationFromImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddStampAnnotationFromImage(left, top, width, height, fileName, title, contents, red, green, blue, options);
-            return _szReturnItem;
+            return ocx.DQPLAddStampAnnotationFromImage(left, top, width, height, fileName, title, contents, red, green, blue, options);
         }
         
         /// <summary>
@@ -820,9 +706,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddStampAnnotationFromImageID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddStampAnnotationFromImageID(left, top, width, height, imageID, title, contents, red, green, blue, options);
-            return _szReturnItem;
+            return ocx.DQPLAddStampAnnotationFromImageID(left, top, width, height, imageID, title, contents, red, green, blue, options);
         }
         
         /// <summary>
@@ -832,9 +716,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddStandardFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _szReturnItem = default(int);
-            _szReturnItem =  ocx.DQPLAddStandardFont(standardFontID);
-            return _szReturnItem;
+            return ocx.DQPLAddStandardFont(standardFontID);
         }
     }
 }
