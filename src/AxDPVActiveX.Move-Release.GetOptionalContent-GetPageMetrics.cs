@@ -21,8 +21,7 @@ namespace AxDPVActiveXLib {
                 // reported in the exception message. Keep it in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLMovePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLMovePage(newPosition);
-            return @return;
+            return this.ocx.DQPLMovePage(newPosition);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLMovePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLMovePath(newX, newY);
-            return @return;
+            return this.ocx.DQPLMovePath(newX, newY);
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLMultiplyScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLMultiplyScale(multScaleBy);
-            return @return;
+            return this.ocx.DQPLMultiplyScale(multScaleBy);
         }
 
         /// <summary>
@@ -63,8 +60,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewChildFormField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewChildFormField(index, title, fieldType);
-            return @return;
+            return this.ocx.DQPLNewChildFormField(index, title, fieldType);
         }
 
         public virtual int DQPLNewContentStream()
@@ -73,8 +69,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewContentStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewContentStream();
-            return @return;
+            return this.ocx.DQPLNewContentStream();
         }
 
         /// <summary>
@@ -87,8 +82,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewCustomPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLNewCustomPrinter(originalPrinterName);
-            return @return;
+            return this.ocx.DQPLNewCustomPrinter(originalPrinterName);
         }
 
         /// <summary>
@@ -104,8 +98,7 @@ namespace AxDPVActiveXLib {
             }
             // The left, top, right and bottom values go through positionally. Exchanging two of
             // them compiles silently and changes the destination.
-            int @return = this.ocx.DQPLNewDestination(destPage, zoom, destType, left, top, right, bottom);
-            return @return;
+            return this.ocx.DQPLNewDestination(destPage, zoom, destType, left, top, right, bottom);
         }
 
         public virtual int DQPLNewDocument()
@@ -114,8 +107,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewDocument();
-            return @return;
+            return this.ocx.DQPLNewDocument();
         }
 
         public virtual int DQPLNewFormField(string title, int fieldType)
@@ -124,8 +116,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewFormField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewFormField(title, fieldType);
-            return @return;
+            return this.ocx.DQPLNewFormField(title, fieldType);
         }
 
         public virtual int DQPLNewInternalPrinterObject(int options)
@@ -134,8 +125,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewInternalPrinterObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewInternalPrinterObject(options);
-            return @return;
+            return this.ocx.DQPLNewInternalPrinterObject(options);
         }
 
         public virtual int DQPLNewNamedDestination(string destName, int destID)
@@ -144,8 +134,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewNamedDestination", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewNamedDestination(destName, destID);
-            return @return;
+            return this.ocx.DQPLNewNamedDestination(destName, destID);
         }
 
         public virtual int DQPLNewOptionalContentGroup(string groupName)
@@ -154,8 +143,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewOptionalContentGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewOptionalContentGroup(groupName);
-            return @return;
+            return this.ocx.DQPLNewOptionalContentGroup(groupName);
         }
 
         /// <summary>
@@ -168,8 +156,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewOutline(parent, title, destPage, destPosition);
-            return @return;
+            return this.ocx.DQPLNewOutline(parent, title, destPage, destPosition);
         }
 
         public virtual int DQPLNewPage()
@@ -178,8 +165,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewPage();
-            return @return;
+            return this.ocx.DQPLNewPage();
         }
 
         /// <summary>
@@ -191,8 +177,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewPages(pageCount);
-            return @return;
+            return this.ocx.DQPLNewPages(pageCount);
         }
 
         public virtual int DQPLNewPostScriptXObject(string pS)
@@ -201,8 +186,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewPostScriptXObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewPostScriptXObject(pS);
-            return @return;
+            return this.ocx.DQPLNewPostScriptXObject(pS);
         }
 
         /// <summary>
@@ -216,8 +200,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewRGBAxialShader", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewRGBAxialShader(shaderName, startX, startY, startRed, startGreen, startBlue, endX, endY, endRed, endGreen, endBlue, extend);
-            return @return;
+            return this.ocx.DQPLNewRGBAxialShader(shaderName, startX, startY, startRed, startGreen, startBlue, endX, endY, endRed, endGreen, endBlue, extend);
         }
 
         /// <summary>
@@ -230,8 +213,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewSignProcessFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewSignProcessFromFile(inputFile, password);
-            return @return;
+            return this.ocx.DQPLNewSignProcessFromFile(inputFile, password);
         }
 
         /// <summary>
@@ -244,8 +226,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewSignProcessFromString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewSignProcessFromString(source, password);
-            return @return;
+            return this.ocx.DQPLNewSignProcessFromString(source, password);
         }
 
         public virtual int DQPLNewStaticOutline(int parent, string title)
@@ -254,8 +235,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewStaticOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewStaticOutline(parent, title);
-            return @return;
+            return this.ocx.DQPLNewStaticOutline(parent, title);
         }
 
         public virtual int DQPLNewTilingPatternFromCapturedPage(string patternName, int captureID)
@@ -264,8 +244,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNewTilingPatternFromCapturedPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNewTilingPatternFromCapturedPage(patternName, captureID);
-            return @return;
+            return this.ocx.DQPLNewTilingPatternFromCapturedPage(patternName, captureID);
         }
 
 
@@ -279,8 +258,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListAdd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNoEmbedFontListAdd(fontName);
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListAdd(fontName);
         }
 
         public virtual int DQPLNoEmbedFontListCount()
@@ -289,8 +267,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNoEmbedFontListCount();
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListCount();
         }
 
         /// <summary>
@@ -302,8 +279,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListGet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLNoEmbedFontListGet(index);
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListGet(index);
         }
 
         public virtual int DQPLNoEmbedFontListRemoveAll()
@@ -312,8 +288,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListRemoveAll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNoEmbedFontListRemoveAll();
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListRemoveAll();
         }
 
         /// <summary>
@@ -326,8 +301,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListRemoveIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNoEmbedFontListRemoveIndex(index);
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListRemoveIndex(index);
         }
 
         public virtual int DQPLNoEmbedFontListRemoveName(string fontName)
@@ -336,8 +310,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNoEmbedFontListRemoveName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNoEmbedFontListRemoveName(fontName);
-            return @return;
+            return this.ocx.DQPLNoEmbedFontListRemoveName(fontName);
         }
 
         public virtual int DQPLNormalizePage(int normalizeOptions)
@@ -346,8 +319,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLNormalizePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLNormalizePage(normalizeOptions);
-            return @return;
+            return this.ocx.DQPLNormalizePage(normalizeOptions);
         }
 
         public virtual int DQPLOpenOutline(int outlineID)
@@ -356,8 +328,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLOpenOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLOpenOutline(outlineID);
-            return @return;
+            return this.ocx.DQPLOpenOutline(outlineID);
         }
 
         public virtual int DQPLOptionalContentGroupCount()
@@ -366,8 +337,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLOptionalContentGroupCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLOptionalContentGroupCount();
-            return @return;
+            return this.ocx.DQPLOptionalContentGroupCount();
         }
 
         public virtual int DQPLOutlineCount()
@@ -376,8 +346,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLOutlineCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLOutlineCount();
-            return @return;
+            return this.ocx.DQPLOutlineCount();
         }
 
         public virtual string DQPLOutlineTitle(int outlineID)
@@ -386,8 +355,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLOutlineTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLOutlineTitle(outlineID);
-            return @return;
+            return this.ocx.DQPLOutlineTitle(outlineID);
         }
 
         public virtual int DQPLPageCount()
@@ -396,8 +364,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPageCount();
-            return @return;
+            return this.ocx.DQPLPageCount();
         }
 
         public virtual int DQPLPageHasFontResources(int pageNumber)
@@ -406,13 +373,11 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageHasFontResources", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPageHasFontResources(pageNumber);
-            return @return;
+            return this.ocx.DQPLPageHasFontResources(pageNumber);
         }
 
         /// <summary>
-        /// The cast to double mirrors the interface's return type. If that type is already double,
-        /// the conversion does not change the value.
+        /// The height is returned as the interface reports it, unchanged.
         /// </summary>
         public virtual double DQPLPageHeight()
         {
@@ -420,10 +385,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast keeps this line compiling if the interface ever returns a narrower
-            // numeric type. It does not round the value.
-            double @return = ((double)(this.ocx.DQPLPageHeight()));
-            return @return;
+            return this.ocx.DQPLPageHeight();
         }
 
         /// <summary>
@@ -435,8 +397,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageJavaScriptAction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPageJavaScriptAction(actionType, javaScript);
-            return @return;
+            return this.ocx.DQPLPageJavaScriptAction(actionType, javaScript);
         }
 
         public virtual int DQPLPageRotation()
@@ -445,8 +406,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageRotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPageRotation();
-            return @return;
+            return this.ocx.DQPLPageRotation();
         }
 
         public virtual double DQPLPageWidth()
@@ -455,8 +415,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double @return = ((double)(this.ocx.DQPLPageWidth()));
-            return @return;
+            return this.ocx.DQPLPageWidth();
         }
 
         /// <summary>
@@ -469,8 +428,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintDocument(printerName, startPage, endPage, options);
-            return @return;
+            return this.ocx.DQPLPrintDocument(printerName, startPage, endPage, options);
         }
 
         /// <summary>
@@ -483,8 +441,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintDocumentToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintDocumentToFile(printerName, startPage, endPage, options, fileName);
-            return @return;
+            return this.ocx.DQPLPrintDocumentToFile(printerName, startPage, endPage, options, fileName);
         }
 
         public virtual int DQPLPrintMode(int mode)
@@ -493,8 +450,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintMode(mode);
-            return @return;
+            return this.ocx.DQPLPrintMode(mode);
         }
 
         public virtual int DQPLPrintOptions(int pageScaling, int autoRotateCenter, string title)
@@ -503,8 +459,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintOptions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintOptions(pageScaling, autoRotateCenter, title);
-            return @return;
+            return this.ocx.DQPLPrintOptions(pageScaling, autoRotateCenter, title);
         }
 
         /// <summary>
@@ -517,8 +472,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintPages(printerName, pageRanges, options);
-            return @return;
+            return this.ocx.DQPLPrintPages(printerName, pageRanges, options);
         }
 
         /// <summary>
@@ -530,8 +484,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLPrintPagesToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLPrintPagesToFile(printerName, pageRanges, options, fileName);
-            return @return;
+            return this.ocx.DQPLPrintPagesToFile(printerName, pageRanges, options, fileName);
         }
 
         /// <summary>
@@ -544,8 +497,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLReleaseImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLReleaseImage(imageID);
-            return @return;
+            return this.ocx.DQPLReleaseImage(imageID);
 
         }
 
@@ -558,8 +510,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLReleaseImageList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLReleaseImageList(imageListID);
-            return @return;
+            return this.ocx.DQPLReleaseImageList(imageListID);
         }
 
         /// <summary>
@@ -572,8 +523,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLReleaseSignProcess", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLReleaseSignProcess(signProcessID);
-            return @return;
+            return this.ocx.DQPLReleaseSignProcess(signProcessID);
 
         }
 
@@ -586,8 +536,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLReleaseStringList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLReleaseStringList(stringListID);
-            return @return;
+            return this.ocx.DQPLReleaseStringList(stringListID);
 
         }
 
@@ -600,8 +549,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLReleaseTextBlocks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLReleaseTextBlocks(textBlockListID);
-            return @return;
+            return this.ocx.DQPLReleaseTextBlocks(textBlockListID);
 
         }
 
@@ -615,8 +563,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentConfigOrderItemID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentConfigOrderItemID(optionalContentConfigID, itemIndex);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentConfigOrderItemID(optionalContentConfigID, itemIndex);
         }
 
         public virtual string DQPLGetOptionalContentConfigOrderItemLabel(int optionalContentConfigID, int itemIndex)
@@ -625,8 +572,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentConfigOrderItemLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetOptionalContentConfigOrderItemLabel(optionalContentConfigID, itemIndex);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentConfigOrderItemLabel(optionalContentConfigID, itemIndex);
         }
 
         public virtual int DQPLGetOptionalContentConfigOrderItemLevel(int optionalContentConfigID, int itemIndex)
@@ -635,8 +581,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentConfigOrderItemLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentConfigOrderItemLevel(optionalContentConfigID, itemIndex);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentConfigOrderItemLevel(optionalContentConfigID, itemIndex);
         }
 
         public virtual int DQPLGetOptionalContentConfigOrderItemType(int optionalContentConfigID, int itemIndex)
@@ -645,8 +590,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentConfigOrderItemType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentConfigOrderItemType(optionalContentConfigID, itemIndex);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentConfigOrderItemType(optionalContentConfigID, itemIndex);
         }
 
         /// <summary>
@@ -659,8 +603,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentConfigState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentConfigState(optionalContentConfigID, optionalContentGroupID);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentConfigState(optionalContentConfigID, optionalContentGroupID);
         }
 
         /// <summary>
@@ -672,8 +615,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentGroupID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentGroupID(index);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentGroupID(index);
         }
 
         public virtual string DQPLGetOptionalContentGroupName(int optionalContentGroupID)
@@ -682,8 +624,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentGroupName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetOptionalContentGroupName(optionalContentGroupID);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentGroupName(optionalContentGroupID);
         }
 
         /// <summary>
@@ -696,8 +637,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentGroupPrintable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentGroupPrintable(optionalContentGroupID);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentGroupPrintable(optionalContentGroupID);
         }
 
         /// <summary>
@@ -709,8 +649,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOptionalContentGroupVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOptionalContentGroupVisible(optionalContentGroupID);
-            return @return;
+            return this.ocx.DQPLGetOptionalContentGroupVisible(optionalContentGroupID);
         }
 
         public virtual int DQPLGetOrigin()
@@ -719,8 +658,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOrigin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOrigin();
-            return @return;
+            return this.ocx.DQPLGetOrigin();
         }
 
         public virtual int DQPLGetOutlineActionID(int outlineID)
@@ -729,8 +667,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineActionID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlineActionID(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineActionID(outlineID);
         }
 
         /// <summary>
@@ -743,9 +680,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Here too the cast is a type alignment only, and the value passes through unchanged.
-            double @return = ((double)(this.ocx.DQPLGetOutlineColor(outlineID, colorComponent)));
-            return @return;
+            return this.ocx.DQPLGetOutlineColor(outlineID, colorComponent);
         }
 
         public virtual int DQPLGetOutlineDest(int outlineID)
@@ -754,8 +689,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineDest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlineDest(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineDest(outlineID);
         }
 
         /// <summary>
@@ -767,8 +701,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlineID(index);
-            return @return;
+            return this.ocx.DQPLGetOutlineID(index);
         }
 
         /// <summary>
@@ -780,8 +713,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetOutlineJavaScript(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineJavaScript(outlineID);
         }
 
         public virtual int DQPLGetOutlineObjectNumber(int outlineID)
@@ -790,8 +722,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineObjectNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlineObjectNumber(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineObjectNumber(outlineID);
         }
 
         public virtual string DQPLGetOutlineOpenFile(int outlineID)
@@ -800,8 +731,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetOutlineOpenFile(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineOpenFile(outlineID);
         }
 
         public virtual int DQPLGetOutlinePage(int outlineID)
@@ -810,8 +740,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlinePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlinePage(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlinePage(outlineID);
         }
 
         public virtual int DQPLGetOutlineStyle(int outlineID)
@@ -820,8 +749,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetOutlineStyle(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineStyle(outlineID);
         }
 
         /// <summary>
@@ -834,8 +762,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetOutlineWebLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetOutlineWebLink(outlineID);
-            return @return;
+            return this.ocx.DQPLGetOutlineWebLink(outlineID);
         }
 
         /// <summary>
@@ -848,10 +775,8 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast does not change the value. Any sentinel the control returns passes straight
-            // through to the caller.
-            double @return = ((double)(this.ocx.DQPLGetPageBox(boxType, dimension)));
-            return @return;
+            // Any sentinel the control returns passes straight through to the caller.
+            return this.ocx.DQPLGetPageBox(boxType, dimension);
         }
 
         public virtual string DQPLGetPageColorSpaces(int options)
@@ -860,8 +785,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageColorSpaces", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageColorSpaces(options);
-            return @return;
+            return this.ocx.DQPLGetPageColorSpaces(options);
         }
 
         public virtual string DQPLGetPageContentToString()
@@ -870,8 +794,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageContentToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageContentToString();
-            return @return;
+            return this.ocx.DQPLGetPageContentToString();
         }
 
         /// <summary>
@@ -884,8 +807,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageImageList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetPageImageList(options);
-            return @return;
+            return this.ocx.DQPLGetPageImageList(options);
         }
 
         public virtual string DQPLGetPageJavaScript(string actionType)
@@ -894,8 +816,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageJavaScript", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageJavaScript(actionType);
-            return @return;
+            return this.ocx.DQPLGetPageJavaScript(actionType);
         }
 
         /// <summary>
@@ -907,8 +828,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageLGIDictContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageLGIDictContent(dictIndex);
-            return @return;
+            return this.ocx.DQPLGetPageLGIDictContent(dictIndex);
         }
 
         public virtual int DQPLGetPageLGIDictCount()
@@ -917,8 +837,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageLGIDictCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetPageLGIDictCount();
-            return @return;
+            return this.ocx.DQPLGetPageLGIDictCount();
         }
 
         /// <summary>
@@ -930,8 +849,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageLabel(page);
-            return @return;
+            return this.ocx.DQPLGetPageLabel(page);
         }
 
         public virtual int DQPLGetPageLayout()
@@ -940,8 +858,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @return = this.ocx.DQPLGetPageLayout();
-            return @return;
+            return this.ocx.DQPLGetPageLayout();
         }
 
         /// <summary>
@@ -954,8 +871,7 @@ namespace AxDPVActiveXLib {
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetPageMetricsToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string @return = this.ocx.DQPLGetPageMetricsToString(startPage, endPage, options);
-            return @return;
+            return this.ocx.DQPLGetPageMetricsToString(startPage, endPage, options);
         }
 
     }
