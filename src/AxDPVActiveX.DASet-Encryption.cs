@@ -503,10 +503,8 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDrawTableRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The component's result is cast to double on the way out, so callers get a double
-            // here while the neighbouring draw methods return int codes. Any change to the
-            // component's return type must keep this cast valid.
-            double retVal = ((double)(this.ocx.DQPLDrawTableRows(tableID, left, top, height, firstRow, lastRow)));
+            // Callers get a double here, while the neighbouring draw methods return int codes.
+            double retVal = this.ocx.DQPLDrawTableRows(tableID, left, top, height, firstRow, lastRow);
             return retVal;
         }
         public virtual int DQPLDrawText(double xPos, double yPos, string text) {

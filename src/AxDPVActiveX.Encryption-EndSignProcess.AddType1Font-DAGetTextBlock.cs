@@ -737,14 +737,14 @@ namespace AxDPVActiveXLib {
         }
         
         /// <summary>
-        /// The returned value is cast to double. No rounding or unit change is applied.
+        /// No rounding or unit change is applied to the returned value.
         /// </summary>
         public virtual double DQPLDAGetImageDblProperty(int fileHandle, int imageListID, int imageIndex, int propertyID) {
             //  DQPLDAGetImageDblProperty
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetImageDblProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetImageDblProperty(fileHandle, imageListID, imageIndex, propertyID)));
+            double result = this.ocx.DQPLDAGetImageDblProperty(fileHandle, imageListID, imageIndex, propertyID);
             return result;
         }
         
@@ -813,7 +813,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetPageBox(fileHandle, pageRef, boxIndex, dimension)));
+            double result = this.ocx.DQPLDAGetPageBox(fileHandle, pageRef, boxIndex, dimension);
             return result;
         }
         
@@ -844,7 +844,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetPageHeight(fileHandle, pageRef)));
+            double result = this.ocx.DQPLDAGetPageHeight(fileHandle, pageRef);
             return result;
         }
         
@@ -862,7 +862,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetPageWidth(fileHandle, pageRef)));
+            double result = this.ocx.DQPLDAGetPageWidth(fileHandle, pageRef);
             return result;
         }
         
@@ -888,7 +888,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockBound", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetTextBlockBound(textBlockListID, index, boundIndex)));
+            double result = this.ocx.DQPLDAGetTextBlockBound(textBlockListID, index, boundIndex);
             return result;
         }
         
@@ -897,7 +897,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockCharWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetTextBlockCharWidth(textBlockListID, index, charIndex)));
+            double result = this.ocx.DQPLDAGetTextBlockCharWidth(textBlockListID, index, charIndex);
             return result;
         }
         
@@ -910,7 +910,7 @@ namespace AxDPVActiveXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double result = ((double)(this.ocx.DQPLDAGetTextBlockColor(textBlockListID, index, colorComponent)));
+            double result = this.ocx.DQPLDAGetTextBlockColor(textBlockListID, index, colorComponent);
             return result;
         }
         

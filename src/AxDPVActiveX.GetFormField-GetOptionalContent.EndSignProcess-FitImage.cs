@@ -213,10 +213,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetFormFieldTextSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast fixes this wrapper's return type as double whatever numeric type
-            // the interop signature declares. Derived classes overriding this method rely on that
-            // type, so keep the cast if the interop signature changes.
-            double retVal = ((double)(this.ocx.DQPLGetFormFieldTextSize(index)));
+            double retVal = this.ocx.DQPLGetFormFieldTextSize(index);
             return retVal;
         }
         /// <summary>
@@ -341,7 +338,7 @@ namespace AxDPVActiveXLib
             }
             // The width and the HTML text are forwarded unchanged. Any width limit or markup rule
             // is enforced by the control, not by this wrapper.
-            double retVal = ((double)(this.ocx.DQPLGetHTMLTextHeight(width, hTMLText)));
+            double retVal = this.ocx.DQPLGetHTMLTextHeight(width, hTMLText);
             return retVal;
         }
         /// <summary>
@@ -365,9 +362,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetHTMLTextWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast makes the result a double regardless of the interop method's
-            // declared numeric type.
-            double retVal = ((double)(this.ocx.DQPLGetHTMLTextWidth(maxWidth, hTMLText)));
+            double retVal = this.ocx.DQPLGetHTMLTextWidth(maxWidth, hTMLText);
             return retVal;
         }
         /// <summary>
@@ -419,9 +414,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetImageListItemDblProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast keeps the result a double so that callers and overrides see one
-            // stable type.
-            double retVal = ((double)(this.ocx.DQPLGetImageListItemDblProperty(imageListID, imageIndex, propertyID)));
+            double retVal = this.ocx.DQPLGetImageListItemDblProperty(imageListID, imageIndex, propertyID);
             return retVal;
         }
         /// <summary>
@@ -590,9 +583,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetMeasureDictBoundsItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast keeps the bounds item a double regardless of the interop
-            // signature.
-            double retVal = ((double)(this.ocx.DQPLGetMeasureDictBoundsItem(measureDictID, itemIndex)));
+            double retVal = this.ocx.DQPLGetMeasureDictBoundsItem(measureDictID, itemIndex);
             return retVal;
         }
         /// <summary>
@@ -640,8 +631,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetMeasureDictGPTSItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast keeps the item a double regardless of the interop signature.
-            double retVal = ((double)(this.ocx.DQPLGetMeasureDictGPTSItem(measureDictID, itemIndex)));
+            double retVal = this.ocx.DQPLGetMeasureDictGPTSItem(measureDictID, itemIndex);
             return retVal;
         }
         /// <summary>
@@ -665,8 +655,7 @@ namespace AxDPVActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLGetMeasureDictLPTSItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast keeps the item a double regardless of the interop signature.
-            double retVal = ((double)(this.ocx.DQPLGetMeasureDictLPTSItem(measureDictID, itemIndex)));
+            double retVal = this.ocx.DQPLGetMeasureDictLPTSItem(measureDictID, itemIndex);
             return retVal;
         }
         /// <summary>

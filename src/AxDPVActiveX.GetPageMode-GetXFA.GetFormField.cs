@@ -24,9 +24,9 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                // The cast and the local variable only pass the control's result through. Nothing
+                // The local variable only passes the control's result through. Nothing
                 // is clamped, validated or translated on this side.
-                int retVal = ((int)(ocx.DQPLGetPageMode()));
+                int retVal = ocx.DQPLGetPageMode();
                 return retVal;
             }
         }
@@ -46,7 +46,7 @@ namespace AxDPVActiveXLib
             {
                 // The string comes straight back from the control. Callers should not assume it is
                 // non-null or non-empty, because this wrapper adds no check.
-                string retVal = ((string)(ocx.DQPLGetPageText(extractOptions)));
+                string retVal = ocx.DQPLGetPageText(extractOptions);
                 return retVal;
             }
         }
@@ -62,7 +62,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetPageUserUnit()));
+                double retVal = ocx.DQPLGetPageUserUnit();
                 return retVal;
             }
         }
@@ -78,7 +78,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetPageViewPortCount()));
+                int retVal = ocx.DQPLGetPageViewPortCount();
                 return retVal;
             }
         }
@@ -94,7 +94,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetPageViewPortID(index)));
+                int retVal = ocx.DQPLGetPageViewPortID(index);
                 return retVal;
             }
         }
@@ -110,7 +110,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetParentOutline(outlineID)));
+                int retVal = ocx.DQPLGetParentOutline(outlineID);
                 return retVal;
             }
         }
@@ -126,7 +126,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetPrevOutline(outlineID)));
+                int retVal = ocx.DQPLGetPrevOutline(outlineID);
                 return retVal;
             }
         }
@@ -145,7 +145,7 @@ namespace AxDPVActiveXLib
             {
                 // The bitmap comes back already encoded as a string by the control. This wrapper
                 // does no decoding or size checking.
-                string retVal = ((string)(ocx.DQPLGetPrintPreviewBitmapToString(printerName, previewPage, printOptions, maxDimension, previewOptions)));
+                string retVal = ocx.DQPLGetPrintPreviewBitmapToString(printerName, previewPage, printOptions, maxDimension, previewOptions);
                 return retVal;
             }
         }
@@ -161,7 +161,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetPrinterBins(printerName)));
+                string retVal = ocx.DQPLGetPrinterBins(printerName);
                 return retVal;
             }
         }
@@ -177,7 +177,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetPrinterDevModeToString(printerName)));
+                string retVal = ocx.DQPLGetPrinterDevModeToString(printerName);
                 return retVal;
             }
         }
@@ -189,7 +189,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetPrinterMediaTypes(printerName)));
+                string retVal = ocx.DQPLGetPrinterMediaTypes(printerName);
                 return retVal;
             }
         }
@@ -205,7 +205,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetPrinterNames()));
+                string retVal = ocx.DQPLGetPrinterNames();
                 return retVal;
             }
         }
@@ -221,7 +221,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetRenderScale()));
+                double retVal = ocx.DQPLGetRenderScale();
                 return retVal;
             }
         }
@@ -237,7 +237,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetSignProcessByteRange(signProcessID, arrayPosition)));
+                int retVal = ocx.DQPLGetSignProcessByteRange(signProcessID, arrayPosition);
                 return retVal;
             }
         }
@@ -252,7 +252,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetSignProcessResult(signProcessID)));
+                int retVal = ocx.DQPLGetSignProcessResult(signProcessID);
                 return retVal;
             }
         }
@@ -268,7 +268,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetStringListCount(stringListID)));
+                int retVal = ocx.DQPLGetStringListCount(stringListID);
                 return retVal;
             }
         }
@@ -283,7 +283,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetStringListItem(stringListID, itemIndex)));
+                string retVal = ocx.DQPLGetStringListItem(stringListID, itemIndex);
                 return retVal;
             }
         }
@@ -299,7 +299,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTabOrderMode()));
+                string retVal = ocx.DQPLGetTabOrderMode();
                 return retVal;
             }
         }
@@ -316,7 +316,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTableCellDblProperty(tableID, rowNumber, columnNumber, tag)));
+                double retVal = ocx.DQPLGetTableCellDblProperty(tableID, rowNumber, columnNumber, tag);
                 return retVal;
             }
         }
@@ -332,7 +332,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTableCellIntProperty(tableID, rowNumber, columnNumber, tag)));
+                int retVal = ocx.DQPLGetTableCellIntProperty(tableID, rowNumber, columnNumber, tag);
                 return retVal;
             }
         }
@@ -348,7 +348,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTableCellStrProperty(tableID, rowNumber, columnNumber, tag)));
+                string retVal = ocx.DQPLGetTableCellStrProperty(tableID, rowNumber, columnNumber, tag);
                 return retVal;
             }
         }
@@ -360,7 +360,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTableColumnCount(tableID)));
+                int retVal = ocx.DQPLGetTableColumnCount(tableID);
                 return retVal;
             }
         }
@@ -376,7 +376,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTableLastDrawnRow(tableID)));
+                int retVal = ocx.DQPLGetTableLastDrawnRow(tableID);
                 return retVal;
             }
         }
@@ -388,7 +388,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTableRowCount(tableID)));
+                int retVal = ocx.DQPLGetTableRowCount(tableID);
                 return retVal;
             }
         }
@@ -404,7 +404,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTempPath()));
+                string retVal = ocx.DQPLGetTempPath();
                 return retVal;
             }
         }
@@ -420,7 +420,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextAscent()));
+                double retVal = ocx.DQPLGetTextAscent();
                 return retVal;
             }
         }
@@ -436,7 +436,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTextBlockAsString(textBlockListID, index)));
+                string retVal = ocx.DQPLGetTextBlockAsString(textBlockListID, index);
                 return retVal;
             }
         }
@@ -452,7 +452,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextBlockBound(textBlockListID, index, boundIndex)));
+                double retVal = ocx.DQPLGetTextBlockBound(textBlockListID, index, boundIndex);
                 return retVal;
             }
         }
@@ -468,7 +468,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextBlockCharWidth(textBlockListID, index, charIndex)));
+                double retVal = ocx.DQPLGetTextBlockCharWidth(textBlockListID, index, charIndex);
                 return retVal;
             }
         }
@@ -484,7 +484,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextBlockColor(textBlockListID, index, colorComponent)));
+                double retVal = ocx.DQPLGetTextBlockColor(textBlockListID, index, colorComponent);
                 return retVal;
             }
         }
@@ -496,7 +496,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTextBlockColorType(textBlockListID, index)));
+                int retVal = ocx.DQPLGetTextBlockColorType(textBlockListID, index);
                 return retVal;
             }
         }
@@ -512,7 +512,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetTextBlockCount(textBlockListID)));
+                int retVal = ocx.DQPLGetTextBlockCount(textBlockListID);
                 return retVal;
             }
         }
@@ -524,7 +524,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTextBlockFontName(textBlockListID, index)));
+                string retVal = ocx.DQPLGetTextBlockFontName(textBlockListID, index);
                 return retVal;
             }
         }
@@ -536,7 +536,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextBlockFontSize(textBlockListID, index)));
+                double retVal = ocx.DQPLGetTextBlockFontSize(textBlockListID, index);
                 return retVal;
             }
         }
@@ -548,7 +548,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetTextBlockText(textBlockListID, index)));
+                string retVal = ocx.DQPLGetTextBlockText(textBlockListID, index);
                 return retVal;
             }
         }
@@ -564,7 +564,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextBound(edge)));
+                double retVal = ocx.DQPLGetTextBound(edge);
                 return retVal;
             }
         }
@@ -576,7 +576,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextDescent()));
+                double retVal = ocx.DQPLGetTextDescent();
                 return retVal;
             }
         }
@@ -588,7 +588,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextHeight()));
+                double retVal = ocx.DQPLGetTextHeight();
                 return retVal;
             }
         }
@@ -600,7 +600,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextSize()));
+                double retVal = ocx.DQPLGetTextSize();
                 return retVal;
             }
         }
@@ -616,7 +616,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetTextWidth(text)));
+                double retVal = ocx.DQPLGetTextWidth(text);
                 return retVal;
             }
         }
@@ -632,7 +632,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetUnicodeCharactersFromEncoding(encoding)));
+                string retVal = ocx.DQPLGetUnicodeCharactersFromEncoding(encoding);
                 return retVal;
             }
         }
@@ -647,7 +647,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetViewPortBBox(viewPortID, dimension)));
+                double retVal = ocx.DQPLGetViewPortBBox(viewPortID, dimension);
                 return retVal;
             }
         }
@@ -663,7 +663,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetViewPortMeasureDict(viewPortID)));
+                int retVal = ocx.DQPLGetViewPortMeasureDict(viewPortID);
                 return retVal;
             }
         }
@@ -675,7 +675,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetViewPortName(viewPortID)));
+                string retVal = ocx.DQPLGetViewPortName(viewPortID);
                 return retVal;
             }
         }
@@ -690,7 +690,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetViewPortPtDataDict(viewPortID)));
+                int retVal = ocx.DQPLGetViewPortPtDataDict(viewPortID);
                 return retVal;
             }
         }
@@ -705,7 +705,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetViewerPreferences(option)));
+                int retVal = ocx.DQPLGetViewerPreferences(option);
                 return retVal;
             }
         }
@@ -721,7 +721,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetWrappedText(width, delimiter, text)));
+                string retVal = ocx.DQPLGetWrappedText(width, delimiter, text);
                 return retVal;
             }
         }
@@ -737,7 +737,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetWrappedTextBreakString(width, delimiter, text)));
+                string retVal = ocx.DQPLGetWrappedTextBreakString(width, delimiter, text);
                 return retVal;
             }
         }
@@ -753,7 +753,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetWrappedTextHeight(width, text)));
+                double retVal = ocx.DQPLGetWrappedTextHeight(width, text);
                 return retVal;
             }
         }
@@ -768,7 +768,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetWrappedTextLineCount(width, text)));
+                int retVal = ocx.DQPLGetWrappedTextLineCount(width, text);
                 return retVal;
             }
         }
@@ -783,7 +783,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetXFAFormFieldCount()));
+                int retVal = ocx.DQPLGetXFAFormFieldCount();
                 return retVal;
             }
         }
@@ -795,7 +795,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetXFAFormFieldName(index)));
+                string retVal = ocx.DQPLGetXFAFormFieldName(index);
                 return retVal;
             }
         }
@@ -811,7 +811,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetXFAFormFieldNames(delimiter)));
+                string retVal = ocx.DQPLGetXFAFormFieldNames(delimiter);
                 return retVal;
             }
         }
@@ -827,7 +827,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetXFAFormFieldValue(xFAFieldName)));
+                string retVal = ocx.DQPLGetXFAFormFieldValue(xFAFieldName);
                 return retVal;
             }
         }
@@ -842,7 +842,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetXFAToString(options)));
+                string retVal = ocx.DQPLGetXFAToString(options);
                 return retVal;
             }
         }
@@ -858,7 +858,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldAlignment(index)));
+                int retVal = ocx.DQPLGetFormFieldAlignment(index);
                 return retVal;
             }
         }
@@ -870,7 +870,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldAnnotFlags(index)));
+                int retVal = ocx.DQPLGetFormFieldAnnotFlags(index);
                 return retVal;
             }
         }
@@ -886,7 +886,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetFormFieldBackgroundColor(index, colorComponent)));
+                double retVal = ocx.DQPLGetFormFieldBackgroundColor(index, colorComponent);
                 return retVal;
             }
         }
@@ -898,7 +898,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldBackgroundColorType(index)));
+                int retVal = ocx.DQPLGetFormFieldBackgroundColorType(index);
                 return retVal;
             }
         }
@@ -913,7 +913,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetFormFieldBorderColor(index, colorComponent)));
+                double retVal = ocx.DQPLGetFormFieldBorderColor(index, colorComponent);
                 return retVal;
             }
         }
@@ -925,7 +925,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldBorderColorType(index)));
+                int retVal = ocx.DQPLGetFormFieldBorderColorType(index);
                 return retVal;
             }
         }
@@ -941,7 +941,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetFormFieldBorderProperty(index, propKey)));
+                double retVal = ocx.DQPLGetFormFieldBorderProperty(index, propKey);
                 return retVal;
             }
         }
@@ -953,7 +953,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldBorderStyle(index)));
+                int retVal = ocx.DQPLGetFormFieldBorderStyle(index);
                 return retVal;
             }
         }
@@ -968,7 +968,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetFormFieldBound(index, edge)));
+                double retVal = ocx.DQPLGetFormFieldBound(index, edge);
                 return retVal;
             }
         }
@@ -980,7 +980,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldCaption(index)));
+                string retVal = ocx.DQPLGetFormFieldCaption(index);
                 return retVal;
             }
         }
@@ -996,7 +996,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldCaptionEx(index, stringType)));
+                string retVal = ocx.DQPLGetFormFieldCaptionEx(index, stringType);
                 return retVal;
             }
         }
@@ -1008,7 +1008,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldCheckStyle(index)));
+                int retVal = ocx.DQPLGetFormFieldCheckStyle(index);
                 return retVal;
             }
         }
@@ -1020,7 +1020,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldChildTitle(index)));
+                string retVal = ocx.DQPLGetFormFieldChildTitle(index);
                 return retVal;
             }
         }
@@ -1032,7 +1032,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldChoiceType(index)));
+                int retVal = ocx.DQPLGetFormFieldChoiceType(index);
                 return retVal;
             }
         }
@@ -1044,7 +1044,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                double retVal = ((double)(ocx.DQPLGetFormFieldColor(index, colorComponent)));
+                double retVal = ocx.DQPLGetFormFieldColor(index, colorComponent);
                 return retVal;
             }
         }
@@ -1056,7 +1056,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldComb(index)));
+                int retVal = ocx.DQPLGetFormFieldComb(index);
                 return retVal;
             }
         }
@@ -1068,7 +1068,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldDefaultValue(index)));
+                string retVal = ocx.DQPLGetFormFieldDefaultValue(index);
                 return retVal;
             }
         }
@@ -1080,7 +1080,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldDescription(index)));
+                string retVal = ocx.DQPLGetFormFieldDescription(index);
                 return retVal;
             }
         }
@@ -1092,7 +1092,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldFlags(index)));
+                int retVal = ocx.DQPLGetFormFieldFlags(index);
                 return retVal;
             }
         }
@@ -1104,7 +1104,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldFontName(index)));
+                string retVal = ocx.DQPLGetFormFieldFontName(index);
                 return retVal;
             }
         }
@@ -1120,7 +1120,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                string retVal = ((string)(ocx.DQPLGetFormFieldJavaScript(index, actionType)));
+                string retVal = ocx.DQPLGetFormFieldJavaScript(index, actionType);
                 return retVal;
             }
         }
@@ -1135,7 +1135,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldKidCount(index)));
+                int retVal = ocx.DQPLGetFormFieldKidCount(index);
                 return retVal;
             }
         }
@@ -1151,7 +1151,7 @@ namespace AxDPVActiveXLib
             }
             else
             {
-                int retVal = ((int)(ocx.DQPLGetFormFieldKidTempIndex(index, subIndex)));
+                int retVal = ocx.DQPLGetFormFieldKidTempIndex(index, subIndex);
                 return retVal;
             }
         }
