@@ -9,7 +9,6 @@ namespace AxDPVActiveXLib {
         /// result.
         /// </summary>
         public virtual int DQPLEncryptionStatus() {
-            //  DQPLEncryptionStatus
             if ((this.ocx == null)) {
                 // The exception carries the method name and MethodInvoke so the failure points at
                 // this member. It is thrown before any call, so nothing reaches the component
@@ -27,7 +26,6 @@ namespace AxDPVActiveXLib {
         /// on what the component currently holds.
         /// </summary>
         public virtual int DQPLEncryptionStrength() {
-            //  DQPLEncryptionStrength
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLEncryptionStrength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -40,7 +38,6 @@ namespace AxDPVActiveXLib {
         /// call came first, so keeping the pair in order is the caller's job.
         /// </summary>
         public virtual int DQPLEndPageUpdate() {
-            //  DQPLEndPageUpdate
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLEndPageUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -53,7 +50,6 @@ namespace AxDPVActiveXLib {
         /// unknown ID, is not rejected here and is left for the component to report.
         /// </summary>
         public virtual int DQPLEndSignProcessToFile(int signProcessID, string outputFile) {
-            //  DQPLEndSignProcessToFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLEndSignProcessToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -68,7 +64,6 @@ namespace AxDPVActiveXLib {
         /// file shows up only in the returned value.
         /// </summary>
         public virtual int DQPLAddType1Font(string fileName) {
-            //  DQPLAddType1Font
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddType1Font", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -81,7 +76,6 @@ namespace AxDPVActiveXLib {
         /// negative width or height reaches the component unchanged.
         /// </summary>
         public virtual int DQPLAddU3DAnnotationFromFile(double left, double top, double width, double height, string fileName, int options) {
-            //  DQPLAddU3DAnnotationFromFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAddU3DAnnotationFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -94,7 +88,6 @@ namespace AxDPVActiveXLib {
         /// copy, clear or store it.
         /// </summary>
         public virtual int DQPLAnalyseFile(string inputFileName, string password) {
-            //  DQPLAnalyseFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAnalyseFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -107,7 +100,6 @@ namespace AxDPVActiveXLib {
         /// an error.
         /// </summary>
         public virtual int DQPLAnnotationCount() {
-            //  DQPLAnnotationCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAnnotationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -120,7 +112,6 @@ namespace AxDPVActiveXLib {
         /// left to the component.
         /// </summary>
         public virtual int DQPLAppendSpace(double relativeSpace) {
-            //  DQPLAppendSpace
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -133,7 +124,6 @@ namespace AxDPVActiveXLib {
         /// DQPLCreateTable.
         /// </summary>
         public virtual int DQPLAppendTableColumns(int tableID, int newColumnCount) {
-            //  DQPLAppendTableColumns
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendTableColumns", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -146,7 +136,6 @@ namespace AxDPVActiveXLib {
         /// reach the component unchanged.
         /// </summary>
         public virtual int DQPLAppendTableRows(int tableID, int newRowCount) {
-            //  DQPLAppendTableRows
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendTableRows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -159,7 +148,6 @@ namespace AxDPVActiveXLib {
         /// here.
         /// </summary>
         public virtual int DQPLAppendText(string text) {
-            //  DQPLAppendText
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -172,7 +160,6 @@ namespace AxDPVActiveXLib {
         /// returned integer unless the component raises a COM error.
         /// </summary>
         public virtual int DQPLAppendToFile(string fileName) {
-            //  DQPLAppendToFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -185,7 +172,6 @@ namespace AxDPVActiveXLib {
         /// so callers should handle both.
         /// </summary>
         public virtual string DQPLAppendToString(int appendMode) {
-            //  DQPLAppendToString
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAppendToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -198,7 +184,6 @@ namespace AxDPVActiveXLib {
         /// result.
         /// </summary>
         public virtual int DQPLApplyStyle(string styleName) {
-            //  DQPLApplyStyle
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLApplyStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -210,7 +195,6 @@ namespace AxDPVActiveXLib {
         /// index is passed through without range checking against any annotation count.
         /// </summary>
         public virtual int DQPLAttachAnnotToForm(int index) {
-            //  DQPLAttachAnnotToForm
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLAttachAnnotToForm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -223,7 +207,6 @@ namespace AxDPVActiveXLib {
         /// nothing that would need refreshing afterwards.
         /// </summary>
         public virtual int DQPLBalanceContentStream() {
-            //  DQPLBalanceContentStream
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLBalanceContentStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -235,7 +218,6 @@ namespace AxDPVActiveXLib {
         /// options is an opaque flag value here and is forwarded unchanged.
         /// </summary>
         public virtual int DQPLBalancePageTree(int options) {
-            //  DQPLBalancePageTree
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLBalancePageTree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -248,7 +230,6 @@ namespace AxDPVActiveXLib {
         /// pairing.
         /// </summary>
         public virtual int DQPLBeginPageUpdate() {
-            //  DQPLBeginPageUpdate
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLBeginPageUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -261,7 +242,6 @@ namespace AxDPVActiveXLib {
         /// range is decided by the component.
         /// </summary>
         public virtual int DQPLCapturePage(int page) {
-            //  DQPLCapturePage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCapturePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -274,7 +254,6 @@ namespace AxDPVActiveXLib {
         /// simpler call on failure.
         /// </summary>
         public virtual int DQPLCapturePageEx(int page, int options) {
-            //  DQPLCapturePageEx
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCapturePageEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -287,7 +266,6 @@ namespace AxDPVActiveXLib {
         /// character range still reach the component.
         /// </summary>
         public virtual int DQPLCharWidth(int charCode) {
-            //  DQPLCharWidth
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCharWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -300,7 +278,6 @@ namespace AxDPVActiveXLib {
         /// path errors surface only through the result.
         /// </summary>
         public virtual int DQPLCheckFileCompliance(string inputFileName, string password, int complianceTest, int options) {
-            //  DQPLCheckFileCompliance
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCheckFileCompliance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -312,7 +289,6 @@ namespace AxDPVActiveXLib {
         /// A plain forward with no arguments.
         /// </summary>
         public virtual int DQPLCheckObjects() {
-            //  DQPLCheckObjects
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCheckObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -321,7 +297,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCheckPageAnnots() {
-            //  DQPLCheckPageAnnots
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCheckPageAnnots", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -333,7 +308,6 @@ namespace AxDPVActiveXLib {
         /// The password string is forwarded without being logged or kept by this class.
         /// </summary>
         public virtual int DQPLCheckPassword(string password) {
-            //  DQPLCheckPassword
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCheckPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -345,7 +319,6 @@ namespace AxDPVActiveXLib {
         /// listName is not normalised. The component decides whether case or whitespace matters.
         /// </summary>
         public virtual int DQPLClearFileList(string listName) {
-            //  DQPLClearFileList
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClearFileList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -358,7 +331,6 @@ namespace AxDPVActiveXLib {
         /// only by the component.
         /// </summary>
         public virtual int DQPLClearImage(int imageID) {
-            //  DQPLClearImage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClearImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -367,7 +339,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLClearPageLabels() {
-            //  DQPLClearPageLabels
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClearPageLabels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -376,7 +347,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLClearTextFormatting() {
-            //  DQPLClearTextFormatting
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClearTextFormatting", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -389,7 +359,6 @@ namespace AxDPVActiveXLib {
         /// associate it with outlineID.
         /// </summary>
         public virtual int DQPLCloneOutlineAction(int outlineID) {
-            //  DQPLCloneOutlineAction
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCloneOutlineAction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -402,7 +371,6 @@ namespace AxDPVActiveXLib {
         /// not after end or that the count is positive.
         /// </summary>
         public virtual int DQPLClonePages(int startPage, int endPage, int repeatCount) {
-            //  DQPLClonePages
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClonePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -411,7 +379,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCloseOutline(int outlineID) {
-            //  DQPLCloseOutline
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCloseOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -420,7 +387,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLClosePath() {
-            //  DQPLClosePath
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLClosePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -429,7 +395,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCombineContentStreams() {
-            //  DQPLCombineContentStreams
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCombineContentStreams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -442,7 +407,6 @@ namespace AxDPVActiveXLib {
         /// if the component's comparison is ordered.
         /// </summary>
         public virtual int DQPLCompareOutlines(int firstOutlineID, int secondOutlineID) {
-            //  DQPLCompareOutlines
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCompareOutlines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -451,7 +415,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCompressContent() {
-            //  DQPLCompressContent
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCompressContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -464,7 +427,6 @@ namespace AxDPVActiveXLib {
         /// component unchanged.
         /// </summary>
         public virtual int DQPLCompressFonts(int compress) {
-            //  DQPLCompressFonts
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCompressFonts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -476,7 +438,6 @@ namespace AxDPVActiveXLib {
         /// Same shape as DQPLCompressFonts. The flag is forwarded without mapping.
         /// </summary>
         public virtual int DQPLCompressImages(int compress) {
-            //  DQPLCompressImages
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCompressImages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -485,7 +446,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCompressPage() {
-            //  DQPLCompressPage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCompressPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -494,7 +454,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLContentStreamCount() {
-            //  DQPLContentStreamCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLContentStreamCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -503,7 +462,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLContentStreamSafe() {
-            //  DQPLContentStreamSafe
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLContentStreamSafe", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -516,7 +474,6 @@ namespace AxDPVActiveXLib {
         /// by the component.
         /// </summary>
         public virtual int DQPLCopyPageRanges(int documentID, string rangeList) {
-            //  DQPLCopyPageRanges
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCopyPageRanges", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -528,7 +485,6 @@ namespace AxDPVActiveXLib {
         /// Adds options to DQPLCopyPageRanges. documentID and rangeList are handled the same way.
         /// </summary>
         public virtual int DQPLCopyPageRangesEx(int documentID, string rangeList, int options) {
-            //  DQPLCopyPageRangesEx
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCopyPageRangesEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -537,7 +493,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLCreateNewObject() {
-            //  DQPLCreateNewObject
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCreateNewObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -549,7 +504,6 @@ namespace AxDPVActiveXLib {
         /// rowCount and columnCount are not checked for zero or negative values before forwarding.
         /// </summary>
         public virtual int DQPLCreateTable(int rowCount, int columnCount) {
-            //  DQPLCreateTable
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLCreateTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -562,7 +516,6 @@ namespace AxDPVActiveXLib {
         /// handles, so a stale handle is passed on as is.
         /// </summary>
         public virtual int DQPLDAAppendFile(int fileHandle) {
-            //  DQPLDAAppendFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAAppendFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -575,7 +528,6 @@ namespace AxDPVActiveXLib {
         /// ones meant to be passed here.
         /// </summary>
         public virtual int DQPLDACapturePage(int fileHandle, int pageRef) {
-            //  DQPLDACapturePage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDACapturePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -584,7 +536,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDACapturePageEx(int fileHandle, int pageRef, int options) {
-            //  DQPLDACapturePageEx
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDACapturePageEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -597,7 +548,6 @@ namespace AxDPVActiveXLib {
         /// later DA calls with it still reach the component.
         /// </summary>
         public virtual int DQPLDACloseFile(int fileHandle) {
-            //  DQPLDACloseFile
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDACloseFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -610,7 +560,6 @@ namespace AxDPVActiveXLib {
         /// matching the interop signature would silently swap coordinates.
         /// </summary>
         public virtual int DQPLDADrawCapturedPage(int fileHandle, int dACaptureID, int destPageRef, double pntLeft, double pntBottom, double pntWidth, double pntHeight) {
-            //  DQPLDADrawCapturedPage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDADrawCapturedPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -623,7 +572,6 @@ namespace AxDPVActiveXLib {
         /// normalisation.
         /// </summary>
         public virtual int DQPLDADrawRotatedCapturedPage(int fileHandle, int dACaptureID, int destPageRef, double pntLeft, double pntBottom, double pntWidth, double pntHeight, double angle) {
-            //  DQPLDADrawRotatedCapturedPage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDADrawRotatedCapturedPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -636,7 +584,6 @@ namespace AxDPVActiveXLib {
         /// done here.
         /// </summary>
         public virtual int DQPLDAEmbedFileStreams(int fileHandle, string rootPath) {
-            //  DQPLDAEmbedFileStreams
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAEmbedFileStreams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -649,7 +596,6 @@ namespace AxDPVActiveXLib {
         /// exception.
         /// </summary>
         public virtual string DQPLDAExtractPageText(int fileHandle, int pageRef, int options) {
-            //  DQPLDAExtractPageText
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAExtractPageText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -662,7 +608,6 @@ namespace AxDPVActiveXLib {
         /// textBlockListID as their first argument.
         /// </summary>
         public virtual int DQPLDAExtractPageTextBlocks(int fileHandle, int pageRef, int extractOptions) {
-            //  DQPLDAExtractPageTextBlocks
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAExtractPageTextBlocks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -675,7 +620,6 @@ namespace AxDPVActiveXLib {
         /// accept.
         /// </summary>
         public virtual int DQPLDAFindPage(int fileHandle, int page) {
-            //  DQPLDAFindPage
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAFindPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -684,7 +628,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetAnnotationCount(int fileHandle, int pageRef) {
-            //  DQPLDAGetAnnotationCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetAnnotationCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -693,7 +636,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetFormFieldCount(int fileHandle) {
-            //  DQPLDAGetFormFieldCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetFormFieldCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -706,7 +648,6 @@ namespace AxDPVActiveXLib {
         /// left to the component.
         /// </summary>
         public virtual string DQPLDAGetFormFieldTitle(int fileHandle, int fieldIndex) {
-            //  DQPLDAGetFormFieldTitle
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetFormFieldTitle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -715,7 +656,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual string DQPLDAGetFormFieldValue(int fileHandle, int fieldIndex) {
-            //  DQPLDAGetFormFieldValue
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetFormFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -728,7 +668,6 @@ namespace AxDPVActiveXLib {
         /// text.
         /// </summary>
         public virtual string DQPLDAGetImageDataToString(int fileHandle, int imageListID, int imageIndex) {
-            //  DQPLDAGetImageDataToString
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetImageDataToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -740,7 +679,6 @@ namespace AxDPVActiveXLib {
         /// No rounding or unit change is applied to the returned value.
         /// </summary>
         public virtual double DQPLDAGetImageDblProperty(int fileHandle, int imageListID, int imageIndex, int propertyID) {
-            //  DQPLDAGetImageDblProperty
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetImageDblProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -753,7 +691,6 @@ namespace AxDPVActiveXLib {
         /// unchanged.
         /// </summary>
         public virtual int DQPLDAGetImageIntProperty(int fileHandle, int imageListID, int imageIndex, int propertyID) {
-            //  DQPLDAGetImageIntProperty
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetImageIntProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -762,7 +699,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetImageListCount(int fileHandle, int imageListID) {
-            //  DQPLDAGetImageListCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetImageListCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -775,7 +711,6 @@ namespace AxDPVActiveXLib {
         /// returned string.
         /// </summary>
         public virtual string DQPLDAGetInformation(int fileHandle, string key) {
-            //  DQPLDAGetInformation
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetInformation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -784,7 +719,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetObjectCount(int fileHandle) {
-            //  DQPLDAGetObjectCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetObjectCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -796,7 +730,6 @@ namespace AxDPVActiveXLib {
         /// objectNumber is not range-checked against DQPLDAGetObjectCount.
         /// </summary>
         public virtual string DQPLDAGetObjectToString(int fileHandle, int objectNumber) {
-            //  DQPLDAGetObjectToString
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetObjectToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -809,7 +742,6 @@ namespace AxDPVActiveXLib {
         /// them.
         /// </summary>
         public virtual double DQPLDAGetPageBox(int fileHandle, int pageRef, int boxIndex, int dimension) {
-            //  DQPLDAGetPageBox
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -818,7 +750,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual string DQPLDAGetPageContentToString(int fileHandle, int pageRef) {
-            //  DQPLDAGetPageContentToString
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageContentToString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -827,7 +758,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetPageCount(int fileHandle) {
-            //  DQPLDAGetPageCount
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -840,7 +770,6 @@ namespace AxDPVActiveXLib {
         /// unit.
         /// </summary>
         public virtual double DQPLDAGetPageHeight(int fileHandle, int pageRef) {
-            //  DQPLDAGetPageHeight
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -849,7 +778,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual int DQPLDAGetPageImageList(int fileHandle, int pageRef) {
-            //  DQPLDAGetPageImageList
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageImageList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -858,7 +786,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual double DQPLDAGetPageWidth(int fileHandle, int pageRef) {
-            //  DQPLDAGetPageWidth
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -871,7 +798,6 @@ namespace AxDPVActiveXLib {
         /// list.
         /// </summary>
         public virtual string DQPLDAGetTextBlockAsString(int textBlockListID, int index) {
-            //  DQPLDAGetTextBlockAsString
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockAsString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -884,7 +810,6 @@ namespace AxDPVActiveXLib {
         /// adjustment.
         /// </summary>
         public virtual double DQPLDAGetTextBlockBound(int textBlockListID, int index, int boundIndex) {
-            //  DQPLDAGetTextBlockBound
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockBound", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -893,7 +818,6 @@ namespace AxDPVActiveXLib {
         }
         
         public virtual double DQPLDAGetTextBlockCharWidth(int textBlockListID, int index, int charIndex) {
-            //  DQPLDAGetTextBlockCharWidth
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockCharWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -906,7 +830,6 @@ namespace AxDPVActiveXLib {
         /// may depend on DQPLDAGetTextBlockColorType.
         /// </summary>
         public virtual double DQPLDAGetTextBlockColor(int textBlockListID, int index, int colorComponent) {
-            //  DQPLDAGetTextBlockColor
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -919,7 +842,6 @@ namespace AxDPVActiveXLib {
         /// against raw values.
         /// </summary>
         public virtual int DQPLDAGetTextBlockColorType(int textBlockListID, int index) {
-            //  DQPLDAGetTextBlockColorType
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DQPLDAGetTextBlockColorType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
